@@ -1,0 +1,800 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.ServiceModel;
+using System.Threading;
+using TortaTec.WcfService;
+
+namespace TortaTec
+{
+    [Guid("D2AA940F-56DE-4F1E-9F74-7BF87BBD42DE")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComVisible(true)]
+    public class ApiService : IApiService
+    {
+        /// <summary>
+        /// Shared by every ApiService instance and by the ping thread, so every access goes through
+        /// lock(clients).
+        /// </summary>
+        static List<WcfApiServiceClient> clients = new List<WcfApiServiceClient>();
+        /// <summary>
+        /// Started once per process and never stopped; later instances reuse it.
+        /// </summary>
+        static Thread pingThread = null;
+        WcfApiServiceClient api;
+        public string ID { get; set; }
+        public ApiService()
+        {
+            ID = Guid.NewGuid().ToString();
+        }
+        public string LastError { get; set; }
+        /// <summary>
+        /// Records the full exception text for COM callers that only see a failure HRESULT, then
+        /// rethrows. It never returns, so the return type only lets callers write "return
+        /// OnError(ex)".
+        /// </summary>
+        private TortaTec.Response OnError(Exception error)
+        {
+            LastError = error.ToString();
+            throw error;
+        }
+
+        public TortaTec.Response TestError()
+        {
+            try
+            {
+                throw new Exception("TestError Message");
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+        /// <summary>
+        /// Created on first use and kept until Close. If the service is not listening, it launches
+        /// GarbedorHost.exe next to the calling assembly and polls for it to come up.
+        /// </summary>
+        private WcfApiServiceClient Api
+        {
+            get
+            {
+                try
+                {
+                    if (api == null)
+                    {
+                        // Timeouts are unlimited, so a hung service blocks the calling thread
+                        // indefinitely. The size limit is about 100 MB, which caps any single
+                        // reply, including the byte arrays of file and image streams.
+                        var binding = new NetNamedPipeBinding()
+                        {
+                            MaxReceivedMessageSize = 100000000,
+                            OpenTimeout = TimeSpan.MaxValue,
+                            CloseTimeout = TimeSpan.MaxValue,
+                            SendTimeout = TimeSpan.MaxValue,
+                            ReceiveTimeout = TimeSpan.MaxValue
+                        };
+                        var address = "net.pipe://localhost/GarbedorCC/Api/";
+                        api = new WcfApiServiceClient(binding, new EndpointAddress(address));
+                        try
+                        {
+                            api.Ping();
+                        }
+                        catch (EndpointNotFoundException) // если GARBEDORHostWorker выключен - включаем его
+                        {
+                            // The calling assembly is this library itself, because the getter is
+                            // reached only from ApiService methods, so the host must sit in the
+                            // same directory as this DLL.
+                            var assembly = Assembly.GetCallingAssembly();
+                            var path = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(assembly.Location), "GarbedorHost.exe");
+                            // The pipe address is passed quoted so the host listens on the same
+                            // endpoint this client dials.
+                            Process.Start(path, string.Format("\"{0}\"", address));
+
+                            
+                            // Waits at most three tries with 500 ms between them, about 1.5 s. If
+                            // every try fails, the loop ends quietly and the last unreachable
+                            // client is still cached and registered, so the next real call fails
+                            // with its own error.
+                            for (int i = 3; i > 0; --i)
+                            {
+                                try
+                                {
+                                    // A fresh client is needed on each try because the one whose
+                                    // Ping failed is in a faulted state and cannot be reused.
+                                    api = new WcfApiServiceClient(binding, new EndpointAddress(address));
+                                    api.Ping();
+                                    break;
+                                }
+                                catch (EndpointNotFoundException)
+                                {
+                                    Thread.Sleep(500);
+                                }
+                            }
+                        }
+                        // The client is registered even when startup failed, and the ping thread
+                        // then drops it after its first failed Ping.
+                        lock (clients)
+                        {
+                            clients.Add(api);
+                            if(pingThread==null)
+                            {
+                                pingThread = new Thread(PingThread);
+                                pingThread.Start();
+                            }
+                        }
+                    }
+                    return api;
+                }
+                catch (Exception ex)
+                {
+                    LastError = ex.ToString();
+                    throw;
+                }
+            }
+        }
+        /// <summary>
+        /// Pings every registered client once a minute, which keeps idle pipe sessions alive.
+        /// Clients whose Ping throws are removed from the list only; they are not closed, and the
+        /// owning ApiService keeps using its cached field.
+        /// </summary>
+        static void PingThread()
+        {
+            while (true)
+            {
+                Thread.Sleep(TimeSpan.FromMinutes(1));
+                var err = new List<WcfApiServiceClient>();
+                List<WcfApiServiceClient> list = null;
+                // Takes a snapshot so the slow Ping calls run without holding the lock and do not
+                // block Api or Close in other instances.
+                lock (clients)
+                    list = clients.ToList();
+                foreach (var item in list)
+                {
+                    try
+                    {
+                        item.Ping();
+                    }
+                    catch
+                    {
+                        err.Add(item);
+                    }
+                }
+                lock (clients)
+                    foreach (var item in err)
+                        clients.Remove(item);
+            }
+        }
+        public void Ping()
+        {
+            try
+            {
+                Api.Ping();
+            }
+            catch (Exception ex)
+            {
+                OnError(ex);
+            }
+        }
+        /// <summary>
+        /// Calling this before any request, or twice, leaves api null and throws
+        /// NullReferenceException. After Close, the next request builds a new client.
+        /// </summary>
+        public void Close()
+        {
+            lock (clients)
+                clients.Remove(api);
+            // Close comes after removal from the list so the ping thread never pings a closed
+            // client taken from a later snapshot. It can still hold one from an earlier snapshot,
+            // and that Ping is caught there.
+            api.Close();
+            api = null;
+        }
+        protected SortKey ToSortKey(WcfService.SortKey a)
+        {
+            return new SortKey()
+            {
+                DisplayName = a.DisplayName,
+                Key = a.Key,
+                DescOrNewToBegin = a.DescOrNewToBegin
+            };
+        }
+        protected TortaTec.AllowedOperations ToAllowedOperations(WcfService.AllowedOperations a)
+        {
+            return new TortaTec.AllowedOperations
+            {
+                CreateFile = ToRenamingRule(a.CreateFile),
+                CreateFolder = ToRenamingRule(a.CreateFolder),
+                EnumFiles = a.EnumFiles,
+                EnumFolders = a.EnumFolders,
+                Delete = a.Delete,
+                GetImage = a.GetImage,
+                Rename = ToRenamingRule(a.Rename),
+                SortKeys = a.SortKeys != null ? (from item in a.SortKeys select ToSortKey(item)).ToArray() : null,
+                UpdateStream = a.UpdateStream,
+                SupportedFormats = a.SupportedFormats
+            };
+        }
+        protected TortaTec.RenamingRule ToRenamingRule(WcfService.RenamingRule a)
+        {
+            if (a == null)
+                return null;
+            return new TortaTec.RenamingRule()
+            {
+                Name = a.Name,
+                InvalidChars = a.InvalidChars,
+                MaxLength = a.MaxLength,
+                OnlyOnce = a.OnlyOnce
+            };
+        }
+        protected TortaTec.ImageInfo ToImageInfo(WcfService.ImageInfo a)
+        {
+            return new TortaTec.ImageInfo()
+            {
+                Width = a.Width,
+                Height = a.Height,
+                Type = (ImageType)a.Type
+            };
+        }
+        protected TortaTec.Icon ToIcon(WcfService.Icon a)
+        {
+            return new TortaTec.Icon()
+            {
+                Id = a.Id,                
+                Tooltip = a.Tooltip
+            };
+        }
+        protected TortaTec.Item ToItem(WcfService.Item a)
+        {
+            return new TortaTec.Item
+            {
+                Id = a.Id,
+                Index = a.Index != null ? (int)a.Index : -1,
+                DisplayName = a.DisplayName,
+                PageUrl = a.PageUrl,
+                Type = (ItemType)a.Type,
+                FileType = (FileType)a.FileType,
+                Version = a.Version,
+                Size = a.Size,
+                CreateTime = a.CreateTime != null ? (DateTime)a.CreateTime : DateTime.MinValue,
+                ModifyTime = a.ModifyTime != null ? (DateTime)a.ModifyTime : DateTime.MinValue,
+                AllowedOperations = a.AllowedOperations != null ? ToAllowedOperations(a.AllowedOperations) : null,
+                CustomOperations = a.CustomOperations != null ? (from op in a.CustomOperations select new TortaTec.CustomOperations
+                {
+                    DisplayName = op.DisplayName,
+                    OpenUrl = op.OpenUrl != null ? new TortaTec.OpenUrl() { Url = op.OpenUrl.Url, Width = op.OpenUrl.Width, Height = op.OpenUrl.Height } : null,
+                    Name = op.Name
+                }).ToArray() : null,
+                ImageInfo = a.ImageInfo != null ? ToImageInfo(a.ImageInfo) : null,
+                Icons = a.Icons != null ? (from icon in a.Icons select ToIcon(icon)).ToArray() : null,
+                Sorting = a.Sorting != null ? ToSortKey(a.Sorting) : null
+            };
+        }
+        /// <summary>
+        /// A TryItAgain error is turned into TryItAgainException so the public wrapper can repeat
+        /// the call once. The retry passes false, so a second TryItAgain comes back as an ordinary
+        /// Error in the Response instead of looping. Error and warning codes are cast directly, so
+        /// the two ErrorCode enums must keep the same numeric values.
+        /// </summary>
+        protected TortaTec.Response ToResponse(WcfService.Response a, bool throwTryItAgaing = true)
+        {
+            if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+                throw new TryItAgainException();
+            return new TortaTec.Response()
+            {
+                Timestamp = a.Timestamp,
+                Error = a.Error != null ? new Error() { Code = (TortaTec.ErrorCode)a.Error.Code, Message = a.Error.Message } : null,
+                Warning = a.Warning != null ? new Error() { Code = (TortaTec.ErrorCode)a.Warning.Code, Message = a.Warning.Message } : null,
+                OpenUrl = a.OpenUrl != null ? new OpenUrl() { Url = a.OpenUrl.Url, Width = a.OpenUrl.Width, Height = a.OpenUrl.Height } : null,
+                Result = a.Result
+            };
+        }
+
+        protected TortaTec.Response ToResponse(ResponseOfbase64Binary a, bool throwTryItAgaing = true)
+        {
+            if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+                throw new TryItAgainException();
+            return new TortaTec.Response()
+            {
+                Timestamp = a.Timestamp,
+                Error = a.Error != null ? new Error() { Code = (TortaTec.ErrorCode)a.Error.Code, Message = a.Error.Message } : null,
+                Warning = a.Warning != null ? new Error() { Code = (TortaTec.ErrorCode)a.Warning.Code, Message = a.Warning.Message } : null,
+                OpenUrl = a.OpenUrl != null ? new OpenUrl() { Url = a.OpenUrl.Url, Width = a.OpenUrl.Width, Height = a.OpenUrl.Height } : null,
+                Result = a.Result
+            };
+        }
+
+        /// <summary>
+        /// Same conversion as the other overloads, but the single item is also mapped to a COM
+        /// Item. A null result stays null.
+        /// </summary>
+        protected TortaTec.Response ToResponse(ResponseOfItem3lbZ_Slvs a, bool throwTryItAgaing = true)
+        {
+            if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+                throw new TryItAgainException();
+            return new TortaTec.Response()
+            {
+                Timestamp = a.Timestamp,
+                Error = a.Error != null ? new Error() { Code = (TortaTec.ErrorCode)a.Error.Code, Message = a.Error.Message } : null,
+                Warning = a.Warning != null ? new Error() { Code = (TortaTec.ErrorCode)a.Warning.Code, Message = a.Warning.Message } : null,
+                OpenUrl = a.OpenUrl != null ? new OpenUrl() { Url = a.OpenUrl.Url, Width = a.OpenUrl.Width, Height = a.OpenUrl.Height } : null,
+                Result = a.Result != null ? ToItem(a.Result) : null
+            };
+        }
+        /// <summary>
+        /// The item array is mapped element by element. A null array stays null, while an empty
+        /// array yields an empty array.
+        /// </summary>
+        protected TortaTec.Response ToResponse(ResponseOfArrayOfItem3lbZ_Slvs a, bool throwTryItAgaing = true)
+        {
+            if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+                throw new TryItAgainException();
+            return new TortaTec.Response()
+            {
+                Timestamp = a.Timestamp,
+                Error = a.Error != null ? new Error() { Code = (TortaTec.ErrorCode)a.Error.Code, Message = a.Error.Message } : null,
+                Warning = a.Warning != null ? new Error() { Code = (TortaTec.ErrorCode)a.Warning.Code, Message = a.Warning.Message } : null,
+                OpenUrl = a.OpenUrl != null ? new OpenUrl() { Url = a.OpenUrl.Url, Width = a.OpenUrl.Width, Height = a.OpenUrl.Height } : null,
+                Result = a.Result != null ? (from item in a.Result select ToItem(item)).ToArray() : null
+            };
+        }
+        protected TortaTec.Response ToResponse(ResponseOfstring a, bool throwTryItAgaing = true)
+        {
+            if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+                throw new TryItAgainException();
+            return new TortaTec.Response()
+            {
+                Timestamp = a.Timestamp,
+                Error = a.Error != null ? new Error() { Code = (TortaTec.ErrorCode)a.Error.Code, Message = a.Error.Message } : null,
+                Warning = a.Warning != null ? new Error() { Code = (TortaTec.ErrorCode)a.Warning.Code, Message = a.Warning.Message } : null,
+                OpenUrl = a.OpenUrl != null ? new OpenUrl() { Url = a.OpenUrl.Url, Width = a.OpenUrl.Width, Height = a.OpenUrl.Height } : null,
+                Result = a.Result
+            };
+        }
+        /// <summary>
+        /// This method and GetChanges, SetLogId, RemoveFromCache and OpenConsole skip the retry and
+        /// LastError handling, so their exceptions reach COM without LastError being updated.
+        /// </summary>
+        public void RefreshAuthorization()
+        {
+            Api.RefreshAuthorization();
+        }
+        public Change[] GetChanges(string[] path, long time, ItemType filter)
+        {
+            // Service enums are cast by numeric value, so ChangeType and ItemType must match on
+            // both sides.
+            return Api.GetChanges(path, time, (WcfService.ItemType)filter).Select(a=>new Change() { Arg = a.Arg, DateTime = a.DateTime, ChangeType = (ChangeType)a.ChangeType, ItemType = (ItemType)a.ItemType, Path = a.Path }).ToArray();
+        }
+
+        /// <summary>
+        /// Every wrapper below follows the same pattern: one call, one repeat if the service asks
+        /// for TryItAgain, and any other exception is recorded in LastError and rethrown. The
+        /// repeat resends the same arguments, so non-idempotent operations like CreateFile or Move
+        /// run twice on the service if it asked for a retry after partly acting.
+        /// </summary>
+        public TortaTec.Response SetCulture(string culture)
+        {
+            try
+            {
+                // If the first call fails with anything other than TryItAgain, for example a pipe
+                // fault, there is no retry.
+                return ToResponse(Api.SetCulture(culture));
+            }
+            catch (TryItAgainException)
+            {
+                // Exceptions thrown inside this catch block are not caught by the sibling catch,
+                // so LastError is not set for a failure during the repeat.
+                return ToResponse(Api.SetCulture(culture), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+        public void SetLogId(string id)
+        {
+            Api.SetLogId(id);
+        }
+        public TortaTec.Response SetAccessToken(string token)
+        {
+            try
+            {
+                return ToResponse(Api.SetAccessToken(token));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.SetAccessToken(token), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+        public TortaTec.Response Get(string[] path)
+        {
+            try
+            {
+                return ToResponse(Api.Get(path));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.Get(path), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+
+        public TortaTec.Response Enum(string[] path, ItemType filter)
+        {
+            try
+            {
+                return ToResponse(Api.Enum(path, (WcfService.ItemType)filter));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.Enum(path, (WcfService.ItemType)filter), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+        public TortaTec.Response CreateFolder(string[] path, string name)
+        {
+            try
+            {
+                return ToResponse(Api.CreateFolder(path, name));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.CreateFolder(path, name), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+
+        public TortaTec.Response CreateFile(string[] path, string name, byte[] bytes)
+        {
+            try
+            {
+                return ToResponse(Api.CreateFile(path, name, bytes));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.CreateFile(path, name, bytes), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+
+        public Response File_CreateFile(string[] path, string name, string filePath)
+        {
+            try
+            {
+                return ToResponse(Api.File_CreateFile(path, name, filePath));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.File_CreateFile(path, name, filePath), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+
+        public Response Delete(string[] path)
+        {
+            try
+            {
+                return ToResponse(Api.Delete(path));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.Delete(path), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+
+        public Response SortByKey(string[] path, string key, bool descOrNewToBegin)
+        {
+            try
+            {
+                return ToResponse(Api.SortByKey(path, key, descOrNewToBegin));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.SortByKey(path, key, descOrNewToBegin), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+        public Response SortCustom(string[] path, string[] id)
+        {
+            try
+            {
+                return ToResponse(Api.SortCustom(path, id));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.SortCustom(path, id), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+
+        public Response Rename(string[] path, string name)
+        {
+            try
+            {
+                return ToResponse(Api.Rename(path, name));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.Rename(path, name), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+
+        public Response UpdateFileStream(string[] path, byte[] bytes)
+        {
+            try
+            {
+                return ToResponse(Api.UpdateFileStream(path, bytes));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.UpdateFileStream(path, bytes), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+
+        public Response File_UpdateFileStream(string[] path, string filePath)
+        {
+            try
+            {
+                return ToResponse(Api.File_UpdateFileStream(path, filePath));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.File_UpdateFileStream(path, filePath), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+
+        public Response GetFileStream(string[] path)
+        {
+            try
+            {
+                return ToResponse(Api.GetFileStream(path));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.GetFileStream(path), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+
+        public Response Pipe_GetFileStream(string[] path)
+        {
+            try
+            {
+                return ToResponse(Api.Pipe_GetFileStream(path));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.Pipe_GetFileStream(path), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+
+        public Response Pipe_GetImage(string[] path, int maxWidth, int maxHeight)
+        {
+            try
+            {
+                return ToResponse(Api.Pipe_GetImage(path, maxWidth, maxHeight));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.Pipe_GetImage(path, maxWidth, maxHeight), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+
+        public Response Pipe_UpdateFileStream(string[] path, string pipeName)
+        {
+            try
+            {
+                return ToResponse(Api.Pipe_UpdateFileStream(path, pipeName));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.Pipe_UpdateFileStream(path, pipeName), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+
+        public Response Pipe_CreateFile(string[] path, string name, string pipeName)
+        {
+            try
+            {
+                return ToResponse(Api.Pipe_CreateFile(path, name, pipeName));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.Pipe_CreateFile(path, name, pipeName), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+        public Response GetImage(string[] path, int maxWidth, int maxHeight)
+        {
+            try
+            {
+                return ToResponse(Api.GetImage(path, maxWidth, maxHeight));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.GetImage(path, maxWidth, maxHeight), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+        public Response CallCustomOp(string[] path, string name)
+        {
+            try
+            {
+                return ToResponse(Api.CallCustomOp(path, name));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.CallCustomOp(path, name), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+
+        public void RemoveFromCache(string[] path)
+        {
+            Api.RemoveFromCache(path);
+        }
+        public void OpenConsole()
+        {
+            Api.OpenConsole();
+        }
+
+        public TortaTec.Response CanMove(string[] src, string[] dst)
+        {
+            try
+            {
+                return ToResponse(Api.CanMove(src, dst));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.CanMove(src, dst), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+        public TortaTec.Response CanCopy(string[] src, string[] dst)
+        {
+            try
+            {
+                return ToResponse(Api.CanCopy(src, dst));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.CanCopy(src, dst), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+        public TortaTec.Response Move(string[] src, string[] dst)
+        {
+            try
+            {
+                return ToResponse(Api.Move(src, dst));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.Move(src, dst), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+        public TortaTec.Response Copy(string[] src, string[] dst)
+        {
+            try
+            {
+                return ToResponse(Api.Copy(src, dst));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.Copy(src, dst), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+        public TortaTec.Response Timeout(int timeout)
+        {
+            try
+            {
+                return ToResponse(Api.Timeout(timeout));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.Timeout(timeout), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+
+        public TortaTec.Response GetIconStream(string id)
+        {
+            try
+            {
+                return ToResponse(Api.GetIconStream(id));
+            }
+            catch (TryItAgainException)
+            {
+                return ToResponse(Api.GetIconStream(id), false);
+            }
+            catch (Exception ex)
+            {
+                return OnError(ex);
+            }
+        }
+    }
+}
