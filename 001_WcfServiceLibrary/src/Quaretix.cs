@@ -154,25 +154,6 @@ namespace WcfServiceLibrary
 	}
 
 	/// <summary>
-	/// Image format type.
-	/// </summary>
-	public enum ImageType
-	{
-		/// <summary>
-		/// JPEG image format.
-		/// </summary>
-		JPEG = 1,
-		/// <summary>
-		/// PNG image format.
-		/// </summary>
-		PNG,
-		/// <summary>
-		/// BMP image format.
-		/// </summary>
-		BMP,
-	}
-
-	/// <summary>
 	/// Image information.
 	/// </summary>
 	[DataContract]
@@ -214,54 +195,6 @@ namespace WcfServiceLibrary
 		/// </summary>
 		[DataMember]
 		public string Tooltip;
-	}
-
-	/// <summary>
-	/// Type of an item.
-	/// </summary>
-	public enum ItemType
-	{
-		/// <summary>
-		/// Item value that represents a folder.
-		/// </summary>
-		Folder = 1,
-
-		/// <summary>
-		/// Item value that represents a file.
-		/// </summary>
-		File,
-	}
-
-	/// <summary>
-	/// Kind of content a file holds. Unknown is zero, so a folder, and any file whose type was
-	/// never set, reads as Unknown.
-	/// </summary>
-	public enum FileType
-	{
-		/// <summary>
-		/// Used only for a folder. Type of a file is unknown.
-		/// </summary>
-		Unknown = 0,
-
-		/// <summary>
-		/// A file that contains photos.
-		/// </summary>
-		Images = 1,
-
-		/// <summary>
-		/// A file that contains movies.
-		/// </summary>
-		Videos,
-
-		/// <summary>
-		/// A file that contains music.
-		/// </summary>
-		Music,
-
-		/// <summary>
-		/// A file that contains documents (texts, pdf, etc).
-		/// </summary>
-		Documents,
 	}
 
 	/// <summary>

@@ -65,7 +65,7 @@ namespace WcfServiceLibrary
 			return null;
 		}
 
-		InsightAccount.AccountServiceClient client = new InsightAccount.AccountServiceClient(new System.ServiceModel.BasicHttpBinding(System.ServiceModel.BasicHttpSecurityMode.Transport), new System.ServiceModel.EndpointAddress("https://account.example/api/account.svc/v1"));
+		InsightAccount.AccountServiceClient client = new InsightAccount.AccountServiceClient(new System.ServiceModel.BasicHttpBinding(System.ServiceModel.BasicHttpSecurityMode.Transport), new System.ServiceModel.EndpointAddress(Properties.Settings.Default.WcfServiceLibrary_InsightAccount_AccountService));
 
 		public static string appLogin = "YOUR_APP_LOGIN";
 		public static string appPwd = "YOUR_APP_PASSWORD";

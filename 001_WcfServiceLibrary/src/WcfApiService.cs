@@ -732,6 +732,8 @@ namespace WcfServiceLibrary
                 var resp = OnResponse(GetService(src).Copy(Helper.PathForService(src), dst));
                 if (resp.Error == null)
                     Changes.Add((string[])resp.Result, ItemType.File, ChangeType.Create, null);
+                else
+                    return resp;
 
                 return OnResponse(Response<object>.OK);
             }
@@ -756,6 +758,8 @@ namespace WcfServiceLibrary
                     Changes.Add(src, ItemType.File, ChangeType.Delete, null);
                     Changes.Add((string[])resp.Result, ItemType.File, ChangeType.Create, null);
                 }
+                else
+                    return resp;
 
                 return OnResponse(Response<object>.OK);
             }

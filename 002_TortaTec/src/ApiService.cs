@@ -68,28 +68,28 @@ namespace TortaTec
                         // Timeouts are unlimited, so a hung service blocks the calling thread
                         // indefinitely. The size limit is about 100 MB, which caps any single
                         // reply, including the byte arrays of file and image streams.
-                        var binding = new NetNamedPipeBinding()
+                        var binding = new NetTcpBinding()
                         {
                             MaxReceivedMessageSize = 100000000,
                             OpenTimeout = TimeSpan.MaxValue,
                             CloseTimeout = TimeSpan.MaxValue,
-                            SendTimeout = TimeSpan.MaxValue,
+                            SendTimeout = TimeSpan.FromMilliseconds(int.MaxValue), // about 24.8 days, the most Mono's TCP socket takes
                             ReceiveTimeout = TimeSpan.MaxValue
                         };
-                        var address = "net.pipe://localhost/GarbedorCC/Api/";
+                        var address = "net.tcp://localhost:8734/GarbedorCC/Api/";
                         api = new WcfApiServiceClient(binding, new EndpointAddress(address));
                         try
                         {
                             api.Ping();
                         }
-                        catch (EndpointNotFoundException) // если GARBEDORHostWorker выключен - включаем его
+                        catch (Exception ex) when (ex is EndpointNotFoundException || ex is System.Net.Sockets.SocketException) // если GARBEDORHostWorker выключен - включаем его
                         {
                             // The calling assembly is this library itself, because the getter is
                             // reached only from ApiService methods, so the host must sit in the
                             // same directory as this DLL.
                             var assembly = Assembly.GetCallingAssembly();
                             var path = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(assembly.Location), "GarbedorHost.exe");
-                            // The pipe address is passed quoted so the host listens on the same
+                            // The address is passed quoted so the host listens on the same
                             // endpoint this client dials.
                             Process.Start(path, string.Format("\"{0}\"", address));
 
@@ -108,7 +108,7 @@ namespace TortaTec
                                     api.Ping();
                                     break;
                                 }
-                                catch (EndpointNotFoundException)
+                                catch (Exception e) when (e is EndpointNotFoundException || e is System.Net.Sockets.SocketException)
                                 {
                                     Thread.Sleep(500);
                                 }
@@ -136,7 +136,7 @@ namespace TortaTec
             }
         }
         /// <summary>
-        /// Pings every registered client once a minute, which keeps idle pipe sessions alive.
+        /// Pings every registered client once a minute, which keeps idle sessions alive.
         /// Clients whose Ping throws are removed from the list only; they are not closed, and the
         /// owning ApiService keeps using its cached field.
         /// </summary>
@@ -378,7 +378,7 @@ namespace TortaTec
         {
             try
             {
-                // If the first call fails with anything other than TryItAgain, for example a pipe
+                // If the first call fails with anything other than TryItAgain, for example a channel
                 // fault, there is no retry.
                 return ToResponse(Api.SetCulture(culture));
             }

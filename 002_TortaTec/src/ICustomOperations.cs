@@ -8,7 +8,7 @@ namespace TortaTec
     /// breaks compiled clients.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
-    [ComInterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.Guid("BC25DA5F-0B0F-466A-8FDF-5EA3B8FFF637")]
     public interface ICustomOperations
     {

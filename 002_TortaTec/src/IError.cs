@@ -6,7 +6,7 @@ namespace TortaTec
     /// <summary>
     /// Code is the COM-side ErrorCode, while the internal IGarbedorError carries a plain Int32.
     /// </summary>
-    [ComInterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.Guid("98FEE804-805E-470D-B392-B7DF5A99D505")]
     public interface IError

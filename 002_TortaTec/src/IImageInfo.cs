@@ -6,7 +6,7 @@ namespace TortaTec
     /// <summary>
     /// Width and Height are in the same units the client renders; Type None means no image data.
     /// </summary>
-    [ComInterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.Guid("59891A68-3246-4476-9CC6-587A0212A8E0")]
     public interface IImageInfo

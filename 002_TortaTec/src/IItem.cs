@@ -6,7 +6,7 @@ namespace TortaTec
     /// <summary>
     /// DispId 12 is skipped; keep existing DispIds fixed so late-bound clients keep working.
     /// </summary>
-    [ComInterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.Guid("E46F9BF0-B87C-4804-A06B-7BD869D6AA52")]
     public interface IItem

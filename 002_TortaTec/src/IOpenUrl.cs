@@ -6,7 +6,7 @@ namespace TortaTec
     /// <summary>
     /// Width and Height give the size of the window in which Url is opened.
     /// </summary>
-    [ComInterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.Guid("DB041843-7ABF-4828-BED6-CD9CD664230C")]
     public interface IOpenUrl

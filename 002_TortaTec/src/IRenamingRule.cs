@@ -6,7 +6,7 @@ namespace TortaTec
     /// <summary>
     /// Same shape as IGarbedorRenamingRule plus OnlyOnce, which has no internal counterpart.
     /// </summary>
-    [ComInterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.Guid("5F98F5A2-7478-4640-A7CB-19E815324DEF")]
     public interface IRenamingRule

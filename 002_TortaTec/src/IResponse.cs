@@ -6,7 +6,7 @@ namespace TortaTec
     /// <summary>
     /// Error and Warning are separate, so a call can succeed and still carry a warning.
     /// </summary>
-    [ComInterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.Guid("F90036A4-A042-44D2-AC71-222AD254FA07")]
     public interface IResponse

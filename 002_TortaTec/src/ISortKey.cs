@@ -6,7 +6,7 @@ namespace TortaTec
     /// <summary>
     /// DescOrNewToBegin flips the order given by Key.
     /// </summary>
-    [ComInterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.Guid("A8B2A49F-F0CA-444C-8910-5F9F7B8745D8")]
     public interface ISortKey

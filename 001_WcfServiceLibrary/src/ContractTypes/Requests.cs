@@ -1,4 +1,5 @@
 namespace WcfServiceLibrary.ContractTypes {
+    using WcfServiceLibrary.InsightAccount;
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://quaretix.com/account/2013/07/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://quaretix.com/account/2013/07/v1", IsNullable=false)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

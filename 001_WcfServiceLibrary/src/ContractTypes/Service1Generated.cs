@@ -1,5 +1,6 @@
 namespace WcfServiceLibrary.ContractTypes {
     using System.Xml.Serialization;
+    using WcfServiceLibrary.InsightAccount;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MSBuild", "4.6.1055.0")]
     [System.SerializableAttribute()]
@@ -792,6 +793,10 @@ namespace WcfServiceLibrary.ContractTypes {
             }
         }
     }
+}
+
+namespace WcfServiceLibrary.InsightAccount {
+    using WcfServiceLibrary.ContractTypes;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MSBuild", "4.6.1055.0")]
     [System.SerializableAttribute()]
@@ -799,6 +804,7 @@ namespace WcfServiceLibrary.ContractTypes {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://quaretix.com/insight/account/2013/07/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://quaretix.com/insight/account/2013/07/v1", IsNullable=true)]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AccessTokenResponse", Namespace="http://quaretix.com/insight/account/2013/07/v1")]
     public class AccessTokenResponse : Response {
         private string accessTokenField;
 
@@ -954,6 +960,9 @@ namespace WcfServiceLibrary.ContractTypes {
             }
         }
     }
+}
+
+namespace WcfServiceLibrary.ContractTypes {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MSBuild", "4.6.1055.0")]
     [System.SerializableAttribute()]

@@ -734,6 +734,10 @@ namespace WcfServiceLibrary.ContractTypes {
             }
         }
     }
+}
+
+namespace WcfServiceLibrary.InsightAccount {
+    using WcfServiceLibrary.ContractTypes;
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://quaretix.com/insight/account/2013/07/v1")]
@@ -741,6 +745,7 @@ namespace WcfServiceLibrary.ContractTypes {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MSBuild", "4.6.1055.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UpdateAppResponse", Namespace="http://quaretix.com/insight/account/2013/07/v1")]
     public class UpdateAppResponse : AccountResponse {
         
         private Link accountManagementLinkField;
@@ -886,6 +891,9 @@ namespace WcfServiceLibrary.ContractTypes {
             }
         }
     }
+}
+
+namespace WcfServiceLibrary.ContractTypes {
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://quaretix.com/insight/account/2013/07/v1")]

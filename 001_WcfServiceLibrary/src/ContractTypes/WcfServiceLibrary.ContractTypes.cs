@@ -1,5 +1,6 @@
 namespace WcfServiceLibrary.ContractTypes {
     using System.Xml.Serialization;
+    using WcfServiceLibrary.InsightAccount;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MSBuild", "4.6.1055.0")]

@@ -1,6 +1,7 @@
 namespace WcfServiceLibrary.InsightAccount {
     using System.Runtime.Serialization;
     using System;
+    using WcfServiceLibrary.ContractTypes;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -345,5 +346,47 @@ namespace WcfServiceLibrary.InsightAccount {
                 }
             }
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="License", Namespace="http://quaretix.com/insight/account/2013/07/v1")]
+    public partial class License : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProductRegistrationDetails", Namespace="http://quaretix.com/insight/account/2013/07/v1")]
+    public partial class ProductRegistrationDetails : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PostcardOrder", Namespace="http://quaretix.com/insight/account/2013/07/v1")]
+    public partial class PostcardOrder : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ApplicationConfiguration", Namespace="http://quaretix.com/insight/account/2013/07/v1")]
+    public partial class ApplicationConfiguration : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AccountAvatar", Namespace="http://quaretix.com/insight/account/2013/07/v1")]
+    public partial class AccountAvatar : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MailingListSubscription", Namespace="http://quaretix.com/insight/account/2013/07/v1")]
+    public partial class MailingListSubscription : object {
     }
 }

@@ -220,6 +220,7 @@ namespace WcfServiceLibrary.InsightAccount {
 }
 
 namespace WcfServiceLibrary.InsightAccount {
+    using WcfServiceLibrary.ContractTypes;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -327,5 +328,22 @@ namespace WcfServiceLibrary.InsightAccount {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/UpdateApplication", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/UpdateApplicationResponse")]
         System.Threading.Tasks.Task<UpdateAppResponse> UpdateApplicationAsync(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, ApplicationConfiguration Config);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class AccountServiceClient : System.ServiceModel.ClientBase<WcfServiceLibrary.InsightAccount.AccountService> {
+        
+        public AccountServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public AccountResponse Authenticate(ulong? ZAID, string ZAEmail, string ZAPassword, string Language, AuthenticationFlags Flags) {
+            return base.Channel.Authenticate(ZAID, ZAEmail, ZAPassword, Language, Flags);
+        }
+        
+        public AccountDetailsResponse GetDetails(ulong? ZAID, string ZAEmail, string ZAPassword, string Language, Services? Service, string DetailCode) {
+            return base.Channel.GetDetails(ZAID, ZAEmail, ZAPassword, Language, Service, DetailCode);
+        }
     }
 }

@@ -8,7 +8,7 @@ using System.Net;
 using System.Net.Http;
 using System.Text;
 using WcfServiceLibrary.Resources;
-using static WcfServiceLibrary.Miviria.Helper;
+using static WcfServiceLibrary.Helper;
 
 namespace WcfServiceLibrary.Miviria
 {
@@ -20,27 +20,28 @@ namespace WcfServiceLibrary.Miviria
         /// <summary>
         /// The host comes from the session cookie when its value starts with "znrmweb", case
         /// ignored, so "ZNRMWEB2" turns into host "www2" on the same domain. Without such a cookie,
-        /// or on any error, the default www host is used. Upload, download and dialog URLs follow
+        /// or on any error, the host of ApiUrl is used. Upload, download and dialog URLs follow
         /// this host, while ApiUrl stays fixed.
         /// </summary>
         static public string ServerUrl
         {
             get
             {
-                var proto = "https://";
+                var api = new Uri(ApiUrl);
+                var proto = api.Scheme + "://";
 
                 try
                 {
                     if ((cookie_ZNRM_HA_SRV != null) && (!string.IsNullOrEmpty(cookie_ZNRM_HA_SRV.Value)))
                     {
                         if (cookie_ZNRM_HA_SRV.Value.ToLower().StartsWith("znrmweb"))
-                            return proto + cookie_ZNRM_HA_SRV.Value.ToLower().Replace("znrmweb", "www") + ".miviria.com";
+                            return proto + cookie_ZNRM_HA_SRV.Value.ToLower().Replace("znrmweb", "www") + api.Authority.Substring(api.Authority.IndexOf('.'));
                     }
-                    return proto + "www.miviria.com";
+                    return proto + api.Authority;
                 }
                 catch
                 {
-                    return proto + "www.miviria.com";
+                    return proto + api.Authority;
                 }
             }
         }
@@ -49,7 +50,7 @@ namespace WcfServiceLibrary.Miviria
         {
             get
             {
-                return "https://www.miviria.com/services/zpsx/cloudconnector.asmx";
+                return Properties.Settings.Default.WcfServiceLibrary_Miviria_CloudConnector;
             }
         }
 
@@ -440,7 +441,7 @@ namespace WcfServiceLibrary.Miviria
                 DisplayName = Path.ChangeExtension(FixPhotoName(photo.Name), IsVideo(photo)? ".mp4" : ".jpg"),
                 PageUrl = photo.PageUrl,
                 Type = ItemType.File,
-                FileType = IsVideo(photo)? FileType.VideoMp4 : FileType.ImageJpg,
+                FileType = IsVideo(photo)? FileType.Video : FileType.Bitmap,
                 Version = (ulong)Math.Max((photo.Timestamp ?? new DateTime()).ToUniversalTime().Ticks, (photo.Changed ?? new DateTime()).ToUniversalTime().Ticks),
                 Size = (ulong)photo.Size,
                 CreateTime = photo.Inserted,
@@ -811,6 +812,33 @@ namespace WcfServiceLibrary.Miviria
             else if (IsAlbum(path))
             {
                 result = api.SortPhotosByKey(Convert.ToInt32(path.Last()), key, descOrNewToBegin);
+            }
+            else
+                return Response.NotAllowed;
+
+            var err = CheckResult(result.Success, result.Code, result.Message);
+            if (err != null)
+                return err;
+
+            return Response.OK;
+        }
+
+        public Response SortCustom(string[] path, string[] id)
+        {
+            SimpleResult result = null;
+            var ids = id.Select(a => Convert.ToInt32(a)).ToArray();
+
+            if (IsAccount(path))
+            {
+                result = api.SortTabsCustom(ids);
+            }
+            else if (IsTab(path))
+            {
+                result = api.SortAlbumsCustom(Convert.ToInt32(path.Last()), ids);
+            }
+            else if (IsAlbum(path))
+            {
+                result = api.SortPhotosCustom(Convert.ToInt32(path.Last()), ids);
             }
             else
                 return Response.NotAllowed;

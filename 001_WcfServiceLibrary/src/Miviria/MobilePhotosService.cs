@@ -105,7 +105,7 @@ namespace WcfServiceLibrary.Miviria
 				DisplayName = Path.ChangeExtension(MiviriaService.FixPhotoName(photo.Name), IsVideo(photo) ? ".mp4" : ".jpg"),
 				PageUrl = photo.PageUrl,
 				Type = ItemType.File,
-				FileType = IsVideo(photo) ? FileType.Video : FileType.Image,
+				FileType = IsVideo(photo) ? FileType.Video : FileType.Bitmap,
 				Version = (UInt64)Math.Max(photo.Timestamp.GetValueOrDefault().ToUniversalTime().Ticks, photo.Changed.GetValueOrDefault().ToUniversalTime().Ticks),
 				Size = (UInt64)photo.Size,
 				CreateTime = photo.Inserted,

@@ -22,5 +22,15 @@ namespace WcfServiceLibrary.Properties {
                 return ((string)(this["WcfServiceLibrary_Miviria_CloudConnector"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://account.example/api/account.svc/v1")]
+        public string WcfServiceLibrary_InsightAccount_AccountService {
+            get {
+                return ((string)(this["WcfServiceLibrary_InsightAccount_AccountService"]));
+            }
+        }
     }
 }
