@@ -37,11 +37,21 @@ namespace Tests
         }
 
         /// <summary>
+        /// The path of the signed-in account in the service. The cache is shared by all sessions
+        /// and keyed by path, so the service's listing of another test's account is dropped first.
+        /// </summary>
+        static string[] Account(WcfApiService api, string service = "znrm")
+        {
+            api.RemoveFromCache(new[] { service });
+            return new[] { service, api.Enum(new[] { service }).Result.Single().Id };
+        }
+
+        /// <summary>
         /// A new tab with a new album in the signed-in account; the album's path.
         /// </summary>
         static string[] NewAlbum(WcfApiService api, string name = "Album")
         {
-            var account = new[] { "znrm", api.Enum(new[] { "znrm" }).Result.Single().Id };
+            var account = Account(api);
             var tab = Add(account, api.CreateFolder(account, "Tab " + name).Result.Id);
             return Add(tab, api.CreateFolder(tab, name).Result.Id);
         }
@@ -69,7 +79,7 @@ namespace Tests
 
         /// <summary>
         /// Calls with the name of a new pipe and writes bytes into it as the remote side does: a
-        /// Header with the length, Data packets, then EOF.
+        /// Header with the length, Data packets, then EOF, and closes it.
         /// </summary>
         static T WritePipe<T>(byte[] bytes, Func<string, T> call)
         {
@@ -83,6 +93,7 @@ namespace Tests
                     stream.SetLength(bytes.Length);
                     stream.Write(bytes, 0, bytes.Length);
                     new BinaryWriter(pipe).Write((int)WcfServiceLibrary.PipeStream.PacketType.EOF);
+                    pipe.Dispose();
                 });
                 var result = call(name);
                 writer.Wait();
@@ -115,7 +126,7 @@ namespace Tests
             var api = SignIn("miviria-mobile");
             MiviriaServer.Server.AddMobilePhoto("miviria-mobile", "clip.mov", new byte[60]);
             var photo = MiviriaServer.Server.AddMobilePhoto("miviria-mobile", "a.jpg", Jpeg(2, 2, 50));
-            var account = new[] { "znrm_mobile_photos", api.Enum(new[] { "znrm_mobile_photos" }).Result.Single().Id };
+            var account = Account(api, "znrm_mobile_photos");
             Assert.Null(api.Get(account).Result.Sorting);
             Assert.Equal(new[] { "clip.mov.mp4", "a.jpg" }, Names(api, account));
             Assert.Equal(FileType.Video, api.Enum(account).Result[0].FileType);
@@ -311,7 +322,7 @@ namespace Tests
             var to = NewAlbum(api);
             NewPhoto(api, to, "p.jpg", Jpeg(1, 1, 20));
             var id = MiviriaServer.Server.AddMobilePhoto("miviria-mobile-move", "m.jpg", Jpeg(1, 1, 20)).ToString();
-            var mobile = new[] { "znrm_mobile_photos", api.Enum(new[] { "znrm_mobile_photos" }).Result.Single().Id };
+            var mobile = Account(api, "znrm_mobile_photos");
             Assert.Equal(new[] { "p.jpg" }, Names(api, to));
 
             Assert.Equal(true, api.CanCopy(Add(mobile, id), to).Result);

@@ -1,5 +1,6 @@
 using System;
 using System.ServiceModel;
+using System.ServiceModel.Description;
 using System.Threading;
 using System.Xml;
 using WcfServiceLibrary;
@@ -36,6 +37,8 @@ namespace GarbedorHost
             };
             var api = new ServiceHost(typeof(WcfApiService));
             api.AddServiceEndpoint(typeof(IWcfApiService), binding, address);
+            // Each ApiService keeps its session open; Mono's default allows only ten of them.
+            api.Description.Behaviors.Add(new ServiceThrottlingBehavior() { MaxConcurrentSessions = 1000 });
             api.Open();
 
             var test = new ServiceHost(typeof(TestService));

@@ -108,7 +108,7 @@ namespace WcfServiceLibrary
                 leftRead -= newRead;
             }
 
-            while (read != count)
+            while (read != count && leftRead == 0)
             {
                 try
                 {

@@ -512,7 +512,8 @@ namespace WcfServiceLibrary
 
                 Response resp = GetService(path).GetFileStream(Helper.PathForService(path));
                 if (resp.Result is Stream)
-                    resp.Result = Helper.StreamToArray((Stream)resp.Result);
+                    using (var stream = (Stream)resp.Result)
+                        resp.Result = Helper.StreamToArray(stream);
 
                 return (Response<byte[]>)OnResponse(resp);
             }
@@ -530,7 +531,8 @@ namespace WcfServiceLibrary
 
                 Response resp = GetService(path).GetImage(Helper.PathForService(path), maxWidth, maxHeight);
                 if (resp.Result is Stream)
-                    resp.Result = Helper.StreamToArray((Stream)resp.Result);
+                    using (var stream = (Stream)resp.Result)
+                        resp.Result = Helper.StreamToArray(stream);
 
                 return (Response<byte[]>)OnResponse(resp);
             }

@@ -107,7 +107,9 @@ namespace AccountServer
                 if (host != null)
                     return;
                 var h = new ServiceHost(typeof(AccountService));
-                h.AddServiceEndpoint(typeof(IAccountService), new BasicHttpBinding(BasicHttpSecurityMode.Transport), Address);
+                // Exact host name: the listener takes the loopback address only, not every address.
+                var binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport) { HostNameComparisonMode = HostNameComparisonMode.Exact };
+                h.AddServiceEndpoint(typeof(IAccountService), binding, Address);
                 h.Open();
                 host = h;
             }

@@ -32,7 +32,7 @@ namespace MiviriaServer
 
         public static void Start(string prefix = "http://localhost:8735/")
         {
-            lock (uploads)
+            lock (Api.Sync)
             {
                 if (listener != null)
                     return;

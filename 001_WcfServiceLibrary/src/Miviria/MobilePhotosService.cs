@@ -453,7 +453,7 @@ namespace WcfServiceLibrary.Miviria
 				if (err != null)
 					return err;
 
-				return Response.OK;
+				return new Response() { Result = Helper.PathAdd(dst, ((Id_Name[])result.Result).First().ID.ToString()) };
 			}
 			else
 			{
@@ -470,7 +470,7 @@ namespace WcfServiceLibrary.Miviria
 				if (err != null)
 					return err;
 
-				return Response.OK;
+				return new Response() { Result = Helper.PathAdd(dst, ((Id_Name[])result.Result).First().ID.ToString()) };
 			}
 			else
 			{

@@ -1,7 +1,7 @@
 namespace TortaTec.WcfService
 {
     /// <summary>
-    /// Untyped answer: on the service it derives from Response<object>, whose members travel in the
+    /// Untyped answer: on the service it derives from Response&lt;object&gt;, whose members travel in the
     /// same namespace, so it reads as one flat class. Result carries what the call answers with (a bool
     /// for CanMove/CanCopy, otherwise nothing); primitives need no known types.
     /// </summary>
@@ -115,7 +115,7 @@ namespace TortaTec.WcfService
     }
     
     /// <summary>
-    /// The service's Response<Item>; the name suffix is the hash the serializer gives the namespace.
+    /// The service's Response&lt;Item&gt;; the name suffix is the hash the serializer gives the namespace.
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
