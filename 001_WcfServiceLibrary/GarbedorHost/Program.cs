@@ -37,8 +37,9 @@ namespace GarbedorHost
             };
             var api = new ServiceHost(typeof(WcfApiService));
             api.AddServiceEndpoint(typeof(IWcfApiService), binding, address);
-            // Each ApiService keeps its session open; Mono's default allows only ten of them.
-            api.Description.Behaviors.Add(new ServiceThrottlingBehavior() { MaxConcurrentSessions = 1000 });
+            // Each ApiService keeps its session open; Mono accepts no more sessions than its default
+            // limits of sessions and of calls allow.
+            api.Description.Behaviors.Add(new ServiceThrottlingBehavior() { MaxConcurrentSessions = 1000, MaxConcurrentCalls = 1000 });
             api.Open();
 
             var test = new ServiceHost(typeof(TestService));
