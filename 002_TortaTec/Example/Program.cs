@@ -36,7 +36,7 @@ namespace Example
                 }
                 catch (Exception ex)
                 {
-                    Console.WriteLine("  exception: " + ex.Message);
+                    Console.WriteLine("  exception: " + (ex.InnerException ?? ex).Message);
                 }
             }
             Environment.Exit(0);
