@@ -191,6 +191,8 @@ namespace Tests
             Assert.Equal(ErrorCode.NotAllowed, service.CallCustomOp(photo, "UpdateAlbumCover").Error.Code);
             Assert.False((bool)service.CanMove(photo, NewAlbum("Other")).Result);
             Assert.False((bool)service.CanCopy(photo, NewAlbum("Another")).Result);
+            Assert.Equal(ErrorCode.NotAllowed, service.Move(photo, NewAlbum("Third")).Error.Code);
+            Assert.Equal(ErrorCode.NotAllowed, service.Copy(photo, NewAlbum("Fourth")).Error.Code);
         }
     }
 }

@@ -305,6 +305,7 @@ namespace Tests
             Assert.Equal(true, api.CanCopy(photo, to).Result);
             Assert.Equal(false, api.CanMove(photo, to.Take(3).ToArray()).Result);
             Assert.Equal(false, api.CanMove(from, to).Result);
+            Assert.Equal(ErrorCode.NotAllowed, api.Copy(photo, to.Take(3).ToArray()).Error.Code);
             Assert.True(api.Copy(photo, to).IsOK);
             Assert.Equal(new[] { "p.jpg" }, Names(api, from));
             Assert.Equal(new[] { "p.jpg" }, Names(api, to));
