@@ -103,6 +103,14 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// A token that no other test uses, so it signs in to an account of its own.
+        /// </summary>
+        static string NewToken()
+        {
+            return "tortatec-" + Guid.NewGuid().ToString("N");
+        }
+
         TortaTec.ApiService SignIn(string token)
         {
             var api = Api();
@@ -193,7 +201,7 @@ namespace Tests
         [Fact]
         public void SetAccessTokenSignsInToTheAccountOfTheToken()
         {
-            var token = "tortatec-" + Guid.NewGuid().ToString("N");
+            var token = NewToken();
             var account = Account(SignIn(token));
 
             Assert.Equal(account, Account(SignIn(token)));
@@ -203,7 +211,7 @@ namespace Tests
         [Fact]
         public void GetMapsEveryFieldOfTheServicesItem()
         {
-            var token = "tortatec-" + Guid.NewGuid().ToString("N");
+            var token = NewToken();
             var api = SignIn(token);
             var tab = NewFolder(api, Account(api), "Tab");
             var album = NewFolder(api, tab, "Album");
@@ -220,7 +228,7 @@ namespace Tests
         [Fact]
         public void EnumMapsEachItemWithItsIndexAndIcons()
         {
-            var token = "tortatec-" + Guid.NewGuid().ToString("N");
+            var token = NewToken();
             var api = SignIn(token);
             var tab = NewFolder(api, Account(api), "Tab");
             NewFolder(api, tab, "One");
@@ -251,7 +259,7 @@ namespace Tests
         [Fact]
         public void ATryItAgainAnswerIsRepeatedOnce()
         {
-            var api = SignIn("tortatec-" + Guid.NewGuid().ToString("N"));
+            var api = SignIn(NewToken());
             var account = Account(api);
 
             var server = typeof(MiviriaServer.Server).Assembly.GetType("MiviriaServer.Api");
@@ -275,7 +283,7 @@ namespace Tests
             Assert.Equal("Not found", notFound.Error.Message);
             Assert.Null(notFound.Result);
 
-            api.SetAccessToken("tortatec-" + Guid.NewGuid().ToString("N"));
+            api.SetAccessToken(NewToken());
             var tab = NewFolder(api, Account(api), "Tab");
             var renamed = api.Rename(tab, "A#B");
             Assert.Null(renamed.Error);
@@ -302,7 +310,7 @@ namespace Tests
         [Fact]
         public void GetChangesMapsTheChangesSinceATime()
         {
-            var api = SignIn("tortatec-" + Guid.NewGuid().ToString("N"));
+            var api = SignIn(NewToken());
             var account = Account(api);
             var tab = NewFolder(api, account, "Tab");
             var time = DateTime.Now.Ticks;
@@ -320,7 +328,7 @@ namespace Tests
         [Fact]
         public void CloseEndsTheSessionAndTheNextCallOpensANewOne()
         {
-            var api = SignIn("tortatec-" + Guid.NewGuid().ToString("N"));
+            var api = SignIn(NewToken());
             var account = Account(api);
             api.Close();
 

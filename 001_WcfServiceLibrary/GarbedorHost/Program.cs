@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.Threading;
 using System.Xml;
@@ -58,7 +59,7 @@ namespace GarbedorHost
                 var clients = Field(listener.GetType(), "accepted_clients");
                 if (sessions == null || waits == null || clients == null)
                     continue;
-                sessions.SetValue(listener, Activator.CreateInstance(typeof(Sessions<>).MakeGenericType(sessions.FieldType.GetGenericArguments())));
+                sessions.SetValue(listener, new Sessions());
                 waits.SetValue(listener, new Waits((ICollection)clients.GetValue(listener)));
             }
 
@@ -72,20 +73,20 @@ namespace GarbedorHost
         static FieldInfo Field(Type type, string name) => type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
 
         /// <summary>
-        /// A list that each change replaces with a changed copy, so that a walk goes on over the
-        /// list it began with.
+        /// The listener's open sessions: a list that each change replaces with a changed copy, so
+        /// that a walk goes on over the list it began with.
         /// </summary>
-        class Sessions<T> : SynchronizedCollection<T>
+        class Sessions : SynchronizedCollection<IDuplexSessionChannel>
         {
-            protected override void InsertItem(int index, T item) => Change(list => list.Insert(index, item));
+            protected override void InsertItem(int index, IDuplexSessionChannel item) => Change(list => list.Insert(index, item));
 
             protected override void RemoveItem(int index) => Change(list => list.RemoveAt(index));
 
-            void Change(Action<List<T>> change)
+            void Change(Action<List<IDuplexSessionChannel>> change)
             {
-                var list = new List<T>(Items);
+                var list = new List<IDuplexSessionChannel>(Items);
                 change(list);
-                Field(typeof(SynchronizedCollection<T>), "items").SetValue(this, list);
+                Field(typeof(SynchronizedCollection<IDuplexSessionChannel>), "items").SetValue(this, list);
             }
         }
 
