@@ -226,6 +226,17 @@ namespace Tests
         }
 
         [Fact]
+        public void GetFileStreamAnswersAllBytesOfAFileOver16KB()
+        {
+            var api = SignIn(NewToken());
+            var album = NewFolder(api, NewFolder(api, Account(api), "Tab"), "Album");
+            var big = jpeg.Concat(new byte[300000 - jpeg.Length]).ToArray();
+            var photo = Add(album, Item(api.CreateFile(album, "big.jpg", big)).Id);
+
+            Assert.Equal(big, (byte[])api.GetFileStream(photo).Result);
+        }
+
+        [Fact]
         public void EnumMapsEachItemWithItsIndexAndIcons()
         {
             var token = NewToken();

@@ -68,9 +68,11 @@ namespace TortaTec
                         // Timeouts are unlimited, so a hung service blocks the calling thread
                         // indefinitely. The size limit is about 100 MB, which caps any single
                         // reply, including the byte arrays of file and image streams.
+                        // The reader quotas are lifted so those arrays are not capped at 16 KB.
                         var binding = new NetTcpBinding()
                         {
                             MaxReceivedMessageSize = 100000000,
+                            ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max,
                             OpenTimeout = TimeSpan.MaxValue,
                             CloseTimeout = TimeSpan.MaxValue,
                             SendTimeout = TimeSpan.FromMilliseconds(int.MaxValue), // about 24.8 days, the most Mono's TCP socket takes
