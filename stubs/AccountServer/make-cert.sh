@@ -15,7 +15,12 @@ if ! httpcfg -list | grep -q "^Port: $PORT " || [ ! -f "$CA" ]; then
 	cd "$work"
 	openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Account stand-in CA" \
 		-keyout ca.key -out ca.crt 2>/dev/null
-	openssl req -newkey rsa:2048 -nodes -subj "/CN=localhost" -keyout key.pem -out req.csr 2>/dev/null
+	# Mono hands each private field of the PVK key on to its TLS at the field's fixed length (D 256
+	# bytes, P, Q, DP, DQ and the coefficient 128) and its TLS refuses one that then starts with a
+	# needless zero byte, that is one whose minimal DER is shorter: such a key is made again.
+	while openssl req -newkey rsa:2048 -nodes -subj "/CN=localhost" -keyout key.pem -out req.csr 2>/dev/null &&
+		openssl rsa -in key.pem -outform DER -traditional 2>/dev/null | openssl asn1parse -inform DER |
+		awk '/INTEGER/ { sub(/.* l= */, ""); n++; if (n >= 4 && $1 < (n == 4 ? 256 : 128)) short = 1 } END { exit !short }'; do :; done
 	printf 'subjectAltName=DNS:localhost,IP:127.0.0.1\nbasicConstraints=CA:FALSE\nextendedKeyUsage=serverAuth\n' > ext.cnf
 	openssl x509 -req -in req.csr -CA ca.crt -CAkey ca.key -CAcreateserial -days 3650 \
 		-extfile ext.cnf -outform DER -out cert.cer 2>/dev/null
