@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using WcfServiceLibrary;
@@ -48,6 +49,22 @@ namespace Tests
 
             Assert.NotSame(kept, FacebookOf(same));
             Assert.Same(otherKept, FacebookOf(other));
+        }
+
+        [Fact]
+        public void SetAccessTokenWithAnotherTokenSwitchesTheSessionToItsAccount()
+        {
+            var session = new WcfApiService();
+            Assert.True(session.SetAccessToken(NewToken()).IsOK);
+            session.RemoveFromCache(new[] { "fb" });
+            var first = session.Enum(new[] { "fb" }).Result.Single().Id;
+
+            Assert.True(session.SetAccessToken(NewToken()).IsOK);
+            session.RemoveFromCache(new[] { "fb" });
+            var second = session.Enum(new[] { "fb" }).Result.Single().Id;
+
+            Assert.NotEqual(first, second);
+            Assert.True(session.Enum(new[] { "fb", second }).IsOK);
         }
 
         [Fact]

@@ -38,6 +38,18 @@ namespace Tests
         }
 
         [Fact]
+        public void AnErrorResponseWithoutAResultConvertsToAResponseOfAValueType()
+        {
+            Response<bool> converted = new Response() { Error = Response<object>.NotAllowed.Error };
+            Response<int> shared = Response<object>.NotFound;
+
+            Assert.Equal(ErrorCode.NotAllowed, converted.Error.Code);
+            Assert.False(converted.Result);
+            Assert.Equal(ErrorCode.NotFound, shared.Error.Code);
+            Assert.Equal(0, shared.Result);
+        }
+
+        [Fact]
         public void GetIconStreamReadsResxIconsAndNothingForAnUnknownId()
         {
             var resp = service.GetIconStream("resx:pwd");
@@ -150,6 +162,18 @@ namespace Tests
         }
 
         [Fact]
+        public void PipeStreamReadsADataPacketThatThePipeHandsOnInPieces()
+        {
+            var framed = new MemoryStream();
+            var writer = new PipeStream(framed);
+            writer.Write(new byte[] { 1, 2, 3, 4, 5 }, 0, 5);
+            writer.Write(new byte[] { 6 }, 0, 1);
+            new BinaryWriter(framed).Write((int)PipeStream.PacketType.EOF);
+
+            Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6 }, Helper.StreamToArray(new PipeStream(new TrickleStream(framed.ToArray()))));
+        }
+
+        [Fact]
         public void PipeHelperSendsAReadFailureAsAnError()
         {
             var name = PipeHelper.CreatePipeWriteThread(new FailingStream(), new Logger());
@@ -160,6 +184,15 @@ namespace Tests
                 var error = Assert.Throws<Exception>(() => Helper.StreamToArray(new PipeStream(pipe)));
                 Assert.Equal("disk gone", error.Message);
             }
+        }
+
+        /// <summary>
+        /// A pipe that hands on at most two bytes a read.
+        /// </summary>
+        class TrickleStream : MemoryStream
+        {
+            public TrickleStream(byte[] bytes) : base(bytes) { }
+            public override int Read(byte[] buffer, int offset, int count) { return base.Read(buffer, offset, Math.Min(count, 2)); }
         }
 
         class FailingStream : MemoryStream

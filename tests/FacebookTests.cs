@@ -113,7 +113,7 @@ namespace Tests
         }
 
         [Fact]
-        public void GetAnswersTheUserAnAlbumAPhotoAndNotFoundForAnUnknownId()
+        public void GetAnswersTheUserAnAlbumAPhotoAndAnErrorForAnUnknownId()
         {
             var album = NewAlbum();
             var photo = NewPhoto(album, "a.jpg", jpeg);
@@ -126,8 +126,10 @@ namespace Tests
             Assert.Equal(1ul, service.Get(album).Result.Size);
             Assert.Equal(FileType.Bitmap, service.Get(photo).Result.FileType);
 
+            // Graph's own error code is not taken for an ErrorCode.
             var unknown = service.Get(Helper.PathAdd(album, "999999999"));
-            Assert.Equal(ErrorCode.NotFound, unknown.Error.Code);
+            Assert.Equal(ErrorCode.UnknownError, unknown.Error.Code);
+            Assert.Equal("Unknown object: 999999999", unknown.Error.Message);
         }
 
         [Fact]

@@ -123,13 +123,14 @@ namespace WcfServiceLibrary
 
         public static byte[] Download(string url, string cookie = null)
         {
-            var client = new WebClient();
-
-            if (!string.IsNullOrEmpty(cookie))
+            using (var client = new WebClient())
             {
-                client.Headers.Add("Cookie", cookie);
+                if (!string.IsNullOrEmpty(cookie))
+                {
+                    client.Headers.Add("Cookie", cookie);
+                }
+                return client.DownloadData(url);
             }
-            return client.DownloadData(url);
         }
 
         /// <summary>
@@ -140,7 +141,8 @@ namespace WcfServiceLibrary
         public static byte[] Upload(string url, byte[] data, int count, CookieContainer cookie = null)
         {
             var handler = new System.Net.Http.HttpClientHandler();
-            handler.CookieContainer = cookie;
+            if (cookie != null)
+                handler.CookieContainer = cookie;
             using (var client = new System.Net.Http.HttpClient(handler))
             {
                 client.Timeout = TimeSpan.FromMinutes(5);

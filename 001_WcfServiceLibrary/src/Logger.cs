@@ -32,6 +32,7 @@ namespace WcfServiceLibrary
         string GetPath(string name)
         {
             var entryAssembly = Assembly.GetEntryAssembly() ?? Assembly.GetExecutingAssembly();
+            this.Date = DateTime.Now.ToString("dd.MM.yyyy");
             string fileName = string.Format("{0}{1}{2}.log",
                 this.Date,
                 (!string.IsNullOrEmpty(this.LogId) ? "." + this.LogId : ""),

@@ -212,7 +212,7 @@ namespace WcfServiceLibrary
 			// The cast is unchecked until run time: a Result whose type is not T throws
 			// InvalidCastException, while a null Result becomes default(T), so an error response
 			// with no result converts to any T.
-			return new Response<T>() { OpenUrl = response.OpenUrl, Error = response.Error, Warning = response.Warning, Result = (T)response.Result };
+			return new Response<T>() { OpenUrl = response.OpenUrl, Error = response.Error, Warning = response.Warning, Result = response.Result == null ? default(T) : (T)response.Result };
 		}
 
 		/// <summary>
@@ -224,7 +224,7 @@ namespace WcfServiceLibrary
 		{
 			// Same cast as the Response overload; without this overload a Response<object> from a
 			// shared static field could not be returned from a method typed Response<T>.
-			return new Response<T>() { OpenUrl = response.OpenUrl, Error = response.Error, Warning = response.Warning, Result = (T)response.Result };
+			return new Response<T>() { OpenUrl = response.OpenUrl, Error = response.Error, Warning = response.Warning, Result = response.Result == null ? default(T) : (T)response.Result };
 		}
 	}
 

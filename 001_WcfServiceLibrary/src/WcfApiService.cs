@@ -219,6 +219,10 @@ namespace WcfServiceLibrary
                     authorized = DateTime.Now;
                     accessToken = token;
                     zaid = QuaretixAccount.GetZAID(token);
+
+                    Miviria = null;
+                    MobilePhotos = null;
+                    Facebook = null;
                 }
 
                 return OnResponse(Response<object>.OK);
@@ -806,7 +810,7 @@ namespace WcfServiceLibrary
                         bytes = Helper.Download(id, null);
                         Helper.Lock(icons, () =>
                         {
-                            icons.Add(id, bytes);
+                            icons[id] = bytes;
                         });
                     }
                 }

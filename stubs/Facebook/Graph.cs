@@ -4,8 +4,8 @@
 // "me" (id, name), albums (id, name, privacy, count, cover_photo, times) and photos (id, name,
 // source and picture URLs, times). Paths: "me", "me/albums", "<id>", "<albumId>/photos"; Post to
 // "me/albums" creates an album, to "<albumId>/photos" uploads a photo. The photos' bytes are
-// served at their URLs by an HTTP listener on a free loopback port. Error codes are the caller's
-// ErrorCode numbers (2 not found, 4 authorization).
+// served at their URLs by an HTTP listener on a free loopback port. Error codes are Graph's own
+// (100 unknown object or edge, 190 invalid token).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -30,7 +30,7 @@ namespace Facebook {
 			lock (users) {
 				var user = Find(token);
 				if (user == null)
-					return Error("OAuthException", 4, "Invalid OAuth access token.");
+					return Error("OAuthException", 190, "Invalid OAuth access token.");
 				path = Me(user, path);
 
 				JsonObject obj;
@@ -39,7 +39,7 @@ namespace Facebook {
 					return obj;
 				if (user.Edges.TryGetValue(path, out list))
 					return new JsonObject { ["data"] = list.ToList<Object>() };
-				return Error("GraphMethodException", 2, "Unknown object: " + path);
+				return Error("GraphMethodException", 100, "Unknown object: " + path);
 			}
 		}
 
@@ -47,12 +47,12 @@ namespace Facebook {
 			lock (users) {
 				var user = Find(token);
 				if (user == null)
-					return Error("OAuthException", 4, "Invalid OAuth access token.");
+					return Error("OAuthException", 190, "Invalid OAuth access token.");
 				path = Me(user, path);
 
 				List<JsonObject> list;
 				if (!user.Edges.TryGetValue(path, out list))
-					return Error("GraphMethodException", 2, "Unknown edge: " + path);
+					return Error("GraphMethodException", 100, "Unknown edge: " + path);
 
 				var id = (++lastId).ToString();
 				var now = DateTime.UtcNow.ToString("o");

@@ -31,14 +31,15 @@ namespace WcfServiceLibrary.Facebook {
 		}
 
 		/// <summary>
-		/// Null means the reply carried no error object.
+		/// Null means the reply carried no error object. Graph's own error codes do not match
+		/// ErrorCode, so any such error answers UnknownError with Graph's message.
 		/// </summary>
 		Response CheckResult(dynamic result) {
 			if (result.error != null) {
 				Log(result.error.message);
 				return new Response {
 					Error = new Error {
-						Code = (ErrorCode)result.error.code,
+						Code = ErrorCode.UnknownError,
 						Message = (String)result.error.message,
 					},
 				};

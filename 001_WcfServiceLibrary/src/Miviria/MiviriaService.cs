@@ -288,7 +288,7 @@ namespace WcfServiceLibrary.Miviria
                 tmp.Add(new Icon() { Id = "resx:pwd", Tooltip = Text.Z_Pwd });
 
             if (album.WatermarkType != 0)
-                tmp.Add(new Icon() { Id = "resx:wtm", Tooltip = Text.Z_Pwd });
+                tmp.Add(new Icon() { Id = "resx:wtm", Tooltip = Text.Z_Wtm });
 
             if (tmp.Count > 0)
                 return tmp.ToArray();
