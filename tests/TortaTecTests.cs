@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -158,8 +160,7 @@ namespace Tests
             Assert.True(JToken.DeepEquals(json, got), json + "\n" + got);
         }
 
-        [Fact]
-        public void StartsGarbedorHostBesideTortaTecWhenNothingListens()
+        static void StopHosts()
         {
             foreach (var host in Hosts().Keys)
             {
@@ -167,6 +168,12 @@ namespace Tests
                 host.WaitForExit();
             }
             WaitUntil(() => !Listening(8734) && !Listening(8733));
+        }
+
+        [Fact]
+        public void StartsGarbedorHostBesideTortaTecWhenNothingListens()
+        {
+            StopHosts();
 
             try
             {
@@ -178,6 +185,25 @@ namespace Tests
             }
             Assert.Contains(Address, Hosts().Values.Single());
             Api().Ping();
+        }
+
+        /// <summary>
+        /// Something that drops the connection at the address fails the first Ping with an error
+        /// other than endpoint-not-found; the next call reaches the host that listens there then.
+        /// </summary>
+        [Fact]
+        public void AClientWhoseFirstPingFailedIsNotKept()
+        {
+            StopHosts();
+            var listener = new TcpListener(IPAddress.Loopback, 8734);
+            listener.Start();
+            listener.AcceptSocketAsync().ContinueWith(a => a.Result.Close());
+            var api = Open();
+            Assert.ThrowsAny<Exception>(() => api.Ping());
+            listener.Stop();
+
+            Api();
+            api.Ping();
         }
 
         [Fact]

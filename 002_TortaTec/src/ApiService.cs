@@ -93,7 +93,7 @@ namespace TortaTec
                             var path = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(assembly.Location), "GarbedorHost.exe");
                             // The address is passed quoted so the host listens on the same
                             // endpoint this client dials.
-                            Process.Start(path, string.Format("\"{0}\"", address));
+                            Process.Start(path, string.Format("\"{0}\"", address))?.Dispose();
 
                             
                             // Waits at most three tries with 500 ms between them, about 1.5 s. If
@@ -133,6 +133,8 @@ namespace TortaTec
                 catch (Exception ex)
                 {
                     LastError = ex.ToString();
+                    // A client that failed to reach the service is dropped, so the next call builds a new one.
+                    api = null;
                     throw;
                 }
             }
@@ -190,8 +192,15 @@ namespace TortaTec
                 clients.Remove(api);
             // Close comes after removal from the list so the ping thread never pings a closed
             // client taken from a later snapshot. It can still hold one from an earlier snapshot,
-            // and that Ping is caught there.
-            api.Close();
+            // and that Ping is caught there. A faulted client cannot close, so it is aborted.
+            try
+            {
+                api.Close();
+            }
+            catch (CommunicationException)
+            {
+                api.Abort();
+            }
             api = null;
         }
         protected SortKey ToSortKey(WcfService.SortKey a)

@@ -1036,7 +1036,7 @@ namespace TortaTec.WcfService
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IWcfApiService/Timeout", ReplyAction="http://tempuri.org/IWcfApiService/TimeoutResponse")]
 
-        TortaTec.WcfService.Response Timeout(int timeout1);
+        TortaTec.WcfService.Response Timeout([System.ServiceModel.MessageParameterAttribute(Name="timeout")] int timeout1);
 
         
 
