@@ -133,7 +133,8 @@ namespace TortaTec
                 catch (Exception ex)
                 {
                     LastError = ex.ToString();
-                    // A client that failed to reach the service is dropped, so the next call builds a new one.
+                    // A client that failed to reach the service is dropped, so the next call
+                    // builds a new one.
                     api = null;
                     throw;
                 }

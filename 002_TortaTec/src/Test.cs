@@ -10,8 +10,8 @@ namespace TortaTec
     {
         public int Add(int a, int b)
         {
-            // Each call builds a new client over plain HTTP to a fixed localhost endpoint, and closes
-            // it, so the service must be listening on port 8733 at that path.
+            // Each call builds a new client over plain HTTP to a fixed localhost endpoint, so the
+            // service must be listening on port 8733 at that path.
             var client = new TestService.TestServiceClient(new BasicHttpBinding(), new EndpointAddress("http://localhost:8733/GarbedorCloudConnector/TestService"));
 
             var sum = client.Add(a, b);
