@@ -666,7 +666,7 @@ namespace TortaTec.WcfService
 
     /// <summary>
     /// An earlier shape of the service contract (no session, two-way Ping), kept under another name;
-    /// WcfApiServiceClient implements IWcfApiService of ZenbeviaCOMLib.WcfService.cs.
+    /// WcfApiServiceClient implements IWcfApiService of IWcfApiService.cs.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 
