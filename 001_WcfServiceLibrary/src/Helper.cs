@@ -210,8 +210,7 @@ namespace WcfServiceLibrary
 
         public static byte[] ResxGetBytes(string name)
         {
-            var image = WcfServiceLibrary.Resources.Icon.ResourceManager.GetObject(name);
-            return (byte[])image;
+            return (byte[])WcfServiceLibrary.Resources.Icon.ResourceManager.GetObject(name);
         }
 
         /// <summary>

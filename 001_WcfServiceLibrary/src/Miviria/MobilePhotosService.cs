@@ -221,7 +221,7 @@ namespace WcfServiceLibrary.Miviria
 
 				var err = CheckResult(res.Success, res.Code, res.Message);
 				if (err != null)
-					return (Response<Item>)err;
+					return err;
 
 				return new Response<Item>() { Result = ToItem(res.Result) };
 			}
@@ -230,12 +230,12 @@ namespace WcfServiceLibrary.Miviria
 				var res = api.GetPhoto(Convert.ToInt32(path.Last()));
 				var err = CheckResult(res.Success, res.Code, res.Message);
 				if (err != null)
-					return (Response<Item>)err;
+					return err;
 
 				return new Response<Item>() { Result = ToItem(res.Result) };
 			}
 			else
-				return (Response<Item>)Response.NotAllowed;
+				return Response.NotAllowed;
 		}
 
 		public Response<Item[]> Enum(string[] path, ItemType filter)
@@ -250,7 +250,7 @@ namespace WcfServiceLibrary.Miviria
 					var res = api.GetAccount(accountId);
 					var err = CheckResult(res.Success, res.Code, res.Message);
 					if (err != null)
-						return (Response<Item[]>)err;
+						return err;
 
 					var list = new List<Item>();
 					list.Add(ToItem(res.Result));
@@ -267,7 +267,7 @@ namespace WcfServiceLibrary.Miviria
 					var res = api.GetMobilePhotos();
 					var err = CheckResult(res.Success, res.Code, res.Message);
 					if (err != null)
-						return (Response<Item[]>)err;
+						return err;
 
 					var list = new List<Item>();
 					foreach (var photo in res.Result)
@@ -279,17 +279,17 @@ namespace WcfServiceLibrary.Miviria
 					return new Response<Item[]>() { Result = new Item[] { } };
 			}
 			else
-				return (Response<Item[]>)Response.NotAllowed;
+				return Response.NotAllowed;
 		}
 
 		public Response<Item> CreateFolder(string[] path, string name)
 		{
-			return (Response<Item>)Response.NotAllowed;
+			return Response.NotAllowed;
 		}
 
 		public Response<Item> CreateFile(string[] path, string name, Stream stream)
 		{
-			return (Response<Item>)Response.NotAllowed;
+			return Response.NotAllowed;
 		}
 
 		public Response Delete(string[] path)
@@ -380,16 +380,16 @@ namespace WcfServiceLibrary.Miviria
 				var result = api.GetPhoto(Convert.ToInt32(path.Last()));
 				var err = CheckResult(result.Success, result.Code, result.Message);
 				if (err != null)
-					return (Response<Stream>)err;
+					return err;
 
 				string url = result.Result.OriginalImageUrl;
 				// The session cookies are forwarded so the download runs under the logged-in
 				// session.
 				string cookies = api.CookieContainer.GetCookieHeader(new Uri(url));
-				return (Response<Stream>)new Response() { Result = Helper.OpenStreamUrl(url, cookies) };
+				return new Response() { Result = Helper.OpenStreamUrl(url, cookies) };
 			}
 			else
-				return (Response<Stream>)Response.NotAllowed;
+				return Response.NotAllowed;
 		}
 
 		public Response<Stream> GetImage(string[] path, int width, int height)
@@ -400,16 +400,16 @@ namespace WcfServiceLibrary.Miviria
 				var result = api.GetPhoto(Convert.ToInt32(path.Last()));
 				var err = CheckResult(result.Success, result.Code, result.Message);
 				if (err != null)
-					return (Response<Stream>)err;
+					return err;
 
 				// For example, width 320 and height 240 turn "{width}" into "320" and "{height}"
 				// into "240".
 				string url = result.Result.ImagePatternUrl.Replace("{width}", width.ToString()).Replace("{height}", height.ToString());
 				string cookies = api.CookieContainer.GetCookieHeader(new Uri(url));
-				return (Response<Stream>)new Response() { Result = Helper.OpenStreamUrl(url, cookies) };
+				return new Response() { Result = Helper.OpenStreamUrl(url, cookies) };
 			}
 			else
-				return (Response<Stream>)Response.NotAllowed;
+				return Response.NotAllowed;
 		}
 
 		public Response CallCustomOp(string[] path, string name, ChangeList changes)
