@@ -69,15 +69,15 @@ namespace WcfServiceLibrary
                 Helper.Lock(changes, () =>
                 {
                     var list = new List<Change>();
-                    for (var i = changes.Last; i != null; i = i.Previous)
+                    for (var node = changes.Last; node != null; node = node.Previous)
                     {
-                        if (i.Value.DateTime < time)
+                        if (node.Value.DateTime < time)
                             break; // No more changes
-                        if (i.Value.Path.Length == path.Length || i.Value.Path.Length == path.Length + 1)
+                        if (node.Value.Path.Length == path.Length || node.Value.Path.Length == path.Length + 1)
                         {
-                            if (Helper.PathContains(i.Value.Path, path) && ((i.Value.ItemType & filter) > 0))
+                            if (Helper.PathContains(node.Value.Path, path) && ((node.Value.ItemType & filter) > 0))
                             {
-                                list.Add(i.Value);
+                                list.Add(node.Value);
                             }
                         }
                     }

@@ -70,10 +70,10 @@ namespace WcfServiceLibrary
                     // Opening waits up to one second for other writers. Any failure is swallowed,
                     // so logging never throws.
                     using (var file = FileHelper.OpenFileStream(GetPath(name), FileMode.Append, FileAccess.Write, FileShare.None, 1000))
-                    using (var stream = new StreamWriter(file))
+                    using (var writer = new StreamWriter(file))
                     {
-                        stream.WriteLine(textWithTime);
-                        stream.Close();
+                        writer.WriteLine(textWithTime);
+                        writer.Close();
                         file.Close();
                     }
                 }

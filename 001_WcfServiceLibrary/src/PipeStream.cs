@@ -82,8 +82,8 @@ namespace WcfServiceLibrary
             if (this.position == 0)
             {
                 var reader = new BinaryReader(this.pipe);
-                var header = (PacketType)reader.ReadInt32();
-                if (header != PacketType.Header)
+                var packetType = (PacketType)reader.ReadInt32();
+                if (packetType != PacketType.Header)
                     throw new NotSupportedException();
                 this.length = reader.ReadInt64();
             }
@@ -112,8 +112,8 @@ namespace WcfServiceLibrary
             {
                 try
                 {
-                    var header = (PacketType)reader.ReadInt32();
-                    switch (header)
+                    var packetType = (PacketType)reader.ReadInt32();
+                    switch (packetType)
                     {
                         case PacketType.Data:
                             int packetLength = reader.ReadInt32();

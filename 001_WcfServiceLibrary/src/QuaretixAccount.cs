@@ -24,23 +24,23 @@ namespace WcfServiceLibrary
 		/// </summary>
 		public ulong GetZAID(string token)
 		{
-			var acc = client.Authenticate(null, null, token, Language, InsightAccount.AuthenticationFlags.IGNORE_STATE);
-			if (acc.Successful)
+			var response = client.Authenticate(null, null, token, Language, InsightAccount.AuthenticationFlags.IGNORE_STATE);
+			if (response.Successful)
 			{
-				return acc.Account.ID;
+				return response.Account.ID;
 			}
 			return 0;
 		}
 
 		public string GetDetail_String(string token, InsightAccount.Services? service, string name)
 		{
-			var acc = client.GetDetails(null, null, token, Language, service, name);
-			if (acc.Successful && acc.Details.Count() > 0)
+			var response = client.GetDetails(null, null, token, Language, service, name);
+			if (response.Successful && response.Details.Count() > 0)
 			{
 				object result = null;
 				// Codes match case-insensitively, and SingleOrDefault throws if two details share
 				// a code.
-				var d = acc.Details.SingleOrDefault(a => a.Code.ToLower() == name.ToLower());
+				var d = response.Details.SingleOrDefault(a => a.Code.ToLower() == name.ToLower());
 				if (d != null)
 					result = d.Value;
 				return (string)result;

@@ -27,13 +27,13 @@ namespace WcfServiceLibrary
 
         ulong zaid;
         string accessToken;
-        QuaretixAccount za;
+        QuaretixAccount quaretixAccount;
         QuaretixAccount QuaretixAccount
         {
             get
             {
-                if (za == null) za = new QuaretixAccount();
-                return za;
+                if (quaretixAccount == null) quaretixAccount = new QuaretixAccount();
+                return quaretixAccount;
             }
         }
         DateTime? authorized = null;
@@ -43,7 +43,7 @@ namespace WcfServiceLibrary
         FacebookService Facebook;
         Logger Log = new Logger();
 
-        Stopwatch wath = new Stopwatch();
+        Stopwatch stopwatch = new Stopwatch();
         string executingLog = "";
 
         public WcfApiService()
@@ -54,8 +54,7 @@ namespace WcfServiceLibrary
         //Changes
         public Change[] GetChanges(string[] path, long time, ItemType filter)
         {
-            Change[] changes = Changes.GetChanges(path, time, filter);
-            return changes;
+            return Changes.GetChanges(path, time, filter);
         }
 
         IService GetService(string[] path)
@@ -133,21 +132,21 @@ namespace WcfServiceLibrary
 
         void OnExecuting(string log)
         {
-            var culture = new CultureInfo(this.culture);
-            Thread.CurrentThread.CurrentCulture = culture;
-            Thread.CurrentThread.CurrentUICulture = culture;
+            var cultureInfo = new CultureInfo(culture);
+            Thread.CurrentThread.CurrentCulture = cultureInfo;
+            Thread.CurrentThread.CurrentUICulture = cultureInfo;
 
             executingLog = log;
             Log.Write(log);
 
-            wath.Restart();
+            stopwatch.Restart();
         }
 
         void OnExecuted(string log)
         {
-            wath.Stop();
-            Log.Write(executingLog + " => " + log + string.Format(" Elapsed: {0}ms", wath.ElapsedMilliseconds));
-            if (wath.ElapsedMilliseconds > 3000)
+            stopwatch.Stop();
+            Log.Write(executingLog + " => " + log + string.Format(" Elapsed: {0}ms", stopwatch.ElapsedMilliseconds));
+            if (stopwatch.ElapsedMilliseconds > 3000)
                 Log.Write("!!!!!!!!!!!!!!!!!!!! TIMEOUT !!!!!!!!!!!!!!!!!!!!!!!");
         }
 
@@ -177,8 +176,8 @@ namespace WcfServiceLibrary
         {
             OnExecuting(string.Format("SetCulture({0})", culture));
 
-            var cult = new CultureInfo(culture);
-            var isoCode = cult.TwoLetterISOLanguageName.ToLower();
+            var cultureInfo = new CultureInfo(culture);
+            var isoCode = cultureInfo.TwoLetterISOLanguageName.ToLower();
             switch (isoCode)
             {
                 case "sk":
@@ -235,14 +234,14 @@ namespace WcfServiceLibrary
 
         public void RefreshAuthorization()
         {
-            OnExecuting(string.Format("RefreshAuthorization()"));
+            OnExecuting("RefreshAuthorization()");
 
             Helper.Lock(Authorizations, () =>
             {
                 Authorizations[zaid] = DateTime.Now;
             });
 
-            OnExecuted(string.Format("=OK()"));
+            OnExecuted("=OK()");
         }
 
         public Response<Item> Get(string[] path)
@@ -251,7 +250,7 @@ namespace WcfServiceLibrary
             {
                 OnExecuting(string.Format("Get({0})", Helper.FormatPath(path)));
 
-                var resp = _get(path);
+                var resp = GetItem(path);
                 return OnResponse(resp);
             }
             catch (Exception ex)
@@ -260,7 +259,7 @@ namespace WcfServiceLibrary
             }
         }
 
-        protected Response<Item> _get(string[] path)
+        protected Response<Item> GetItem(string[] path)
         {
             if (Helper.IsRoot(path))
                 return new Response() { Result = Helper.Root };
@@ -300,11 +299,11 @@ namespace WcfServiceLibrary
                     return OnResponse(new Response() { Result = Helper.Services });
 
                 //From Cache
-                Item[] chlds = Cache.Enum(path);
-                if (chlds != null)
+                Item[] children = Cache.Enum(path);
+                if (children != null)
                 {
                     return OnResponse(
-                        new Response<Item[]>() { Result = chlds.Where(a => (a.Type & filter) > 0).ToArray() });
+                        new Response<Item[]>() { Result = children.Where(a => (a.Type & filter) > 0).ToArray() });
                 }
 
                 //Try Enum.
@@ -321,10 +320,10 @@ namespace WcfServiceLibrary
                 //Add children to cache.
                 for (uint i = 0; i < resp.Result.Length; i++)
                 {
-                    Item itm = resp.Result[i];
-                    itm.Index = i;
-                    Helper.Validate(itm);
-                    Cache.Add(Helper.PathAdd(path, itm.Id), itm);
+                    Item item = resp.Result[i];
+                    item.Index = i;
+                    Helper.Validate(item);
+                    Cache.Add(Helper.PathAdd(path, item.Id), item);
                 }
                 return OnResponse(resp);
             }
@@ -356,7 +355,7 @@ namespace WcfServiceLibrary
 
             Cache.Remove(path);
 
-            OnExecuted(string.Format("=OK()"));
+            OnExecuted("=OK()");
         }
 
         public Response<Item> CreateFolder(string[] path, string name)
@@ -407,7 +406,7 @@ namespace WcfServiceLibrary
             {
                 OnExecuting(string.Format("Delete({0})", Helper.FormatPath(path)));
 
-                var respItem = _get(path);
+                var respItem = GetItem(path);
                 if (respItem.Error != null)
                     return OnResponse(respItem);
 
@@ -467,7 +466,7 @@ namespace WcfServiceLibrary
             {
                 OnExecuting(string.Format("Rename(path:{0}, name:{1})", Helper.FormatPath(path), name));
 
-                var respItem = _get(path);
+                var respItem = GetItem(path);
                 if (respItem.Error != null)
                     return OnResponse(respItem);
 
@@ -519,7 +518,7 @@ namespace WcfServiceLibrary
                     using (var stream = (Stream)resp.Result)
                         resp.Result = Helper.StreamToArray(stream);
 
-                return (Response<byte[]>)OnResponse(resp);
+                return OnResponse(resp);
             }
             catch (Exception ex)
             {
@@ -538,7 +537,7 @@ namespace WcfServiceLibrary
                     using (var stream = (Stream)resp.Result)
                         resp.Result = Helper.StreamToArray(stream);
 
-                return (Response<byte[]>)OnResponse(resp);
+                return OnResponse(resp);
             }
             catch (Exception ex)
             {

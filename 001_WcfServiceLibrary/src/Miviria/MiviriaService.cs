@@ -71,7 +71,7 @@ namespace WcfServiceLibrary.Miviria
             api.CookieContainer = new CookieContainer();
             api.Url = ApiUrl;
 
-            // cookie je načtena => vložení do cookirminder
+            // cookie je načtena => vložení do CookieContainer
             if (cookie_ZNRM_HA_SRV != null)
             {
                 api.CookieContainer.Add(new Uri(api.Url), cookie_ZNRM_HA_SRV);                
@@ -312,9 +312,9 @@ namespace WcfServiceLibrary.Miviria
                     return new SortKey() { DescOrNewToBegin = sorting.Contains("[desc]"), Key = "custom", DisplayName = Text.Z_SortKeys_Photos_Custom };
 
                 var key = sorting.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).First();
-                var name = keys.FirstOrDefault(a => a.Key == key);
+                var sortKey = keys.FirstOrDefault(a => a.Key == key);
 
-                return new SortKey() { DescOrNewToBegin = sorting.Contains("[desc]"), Key = key, DisplayName = name.DisplayName };
+                return new SortKey() { DescOrNewToBegin = sorting.Contains("[desc]"), Key = key, DisplayName = sortKey.DisplayName };
 
             }
             catch
@@ -350,7 +350,7 @@ namespace WcfServiceLibrary.Miviria
                 CustomOperations = new [] {
                     new CustomOperations() {
                         Name = "ChangeSecurity", 
-                        DisplayName = WcfServiceLibrary.Resources.Text.ChangeSecurity,
+                        DisplayName = Text.ChangeSecurity,
                         OpenUrl = new OpenUrl() {
                             Url = string.Format("{0}/GarbedorX/TabSecurity?tabId={1}&token={2}", ServerUrl, tab.ID, accessToken),
                             Width = 500, 
@@ -394,7 +394,7 @@ namespace WcfServiceLibrary.Miviria
                 CustomOperations = new [] {
                     new CustomOperations() {
                         Name = "ChangeSecurity",
-                        DisplayName = WcfServiceLibrary.Resources.Text.ChangeSecurity,
+                        DisplayName = Text.ChangeSecurity,
                         OpenUrl = new OpenUrl() {
                             Url = string.Format("{0}/GarbedorX/AlbumSecurity?albumId={1}&token={2}", ServerUrl, album.ID, accessToken),
                             Width = 500,
@@ -474,7 +474,7 @@ namespace WcfServiceLibrary.Miviria
             // still reaches the same branch.
             if (!success)
             {
-                // POZOR: code zde může být připojen řetězec s doplňujíáí informací o důvodu chyby
+                // POZOR: code zde může být připojen řetězec s doplňující informací o důvodu chyby
 
                 if (code.Contains("E_MIVIRIA_NEEDLOGIN"))
                 {

@@ -126,23 +126,23 @@ namespace ValmeRa
         {
             byte[] buffer = new byte[8192];
             int read = 0;
-            int writed = 0;
-            System.Diagnostics.Stopwatch sw = new System.Diagnostics.Stopwatch();
-            sw.Start();
+            int written = 0;
+            System.Diagnostics.Stopwatch stopwatch = new System.Diagnostics.Stopwatch();
+            stopwatch.Start();
             do
             {
                 read = src.Read(buffer, 0, buffer.Length);
                 if (read > 0)
                 {
                     dest.Write(buffer, 0, read);
-                    writed += read;
-                    if (kbPerSec > 0 && writed / 1024 >= kbPerSec)
+                    written += read;
+                    if (kbPerSec > 0 && written / 1024 >= kbPerSec)
                     {
-                        int sleep = 1000 - (int)sw.ElapsedMilliseconds;
+                        int sleep = 1000 - (int)stopwatch.ElapsedMilliseconds;
                         if (sleep > 0)
                             Thread.Sleep(sleep);
-                        sw.Restart();
-                        writed = 0;
+                        stopwatch.Restart();
+                        written = 0;
                     }
                 }
             }
@@ -225,8 +225,7 @@ namespace ValmeRa
             {
                 try
                 {
-                    FileStream file = new FileStream(path, mode, access, share);
-                    return file;
+                    return new FileStream(path, mode, access, share);
                 }
                 catch (IOException)
                 {
