@@ -150,26 +150,26 @@ namespace TortaTec
             while (true)
             {
                 Thread.Sleep(TimeSpan.FromMinutes(1));
-                var err = new List<WcfApiServiceClient>();
-                List<WcfApiServiceClient> list = null;
+                var failed = new List<WcfApiServiceClient>();
+                List<WcfApiServiceClient> snapshot = null;
                 // Takes a snapshot so the slow Ping calls run without holding the lock and do not
                 // block Api or Close in other instances.
                 lock (clients)
-                    list = clients.ToList();
-                foreach (var item in list)
+                    snapshot = clients.ToList();
+                foreach (var client in snapshot)
                 {
                     try
                     {
-                        item.Ping();
+                        client.Ping();
                     }
                     catch
                     {
-                        err.Add(item);
+                        failed.Add(client);
                     }
                 }
                 lock (clients)
-                    foreach (var item in err)
-                        clients.Remove(item);
+                    foreach (var client in failed)
+                        clients.Remove(client);
             }
         }
         public void Ping()
@@ -204,84 +204,84 @@ namespace TortaTec
             }
             api = null;
         }
-        protected SortKey ToSortKey(WcfService.SortKey a)
+        protected SortKey ToSortKey(WcfService.SortKey key)
         {
             return new SortKey()
             {
-                DisplayName = a.DisplayName,
-                Key = a.Key,
-                DescOrNewToBegin = a.DescOrNewToBegin
+                DisplayName = key.DisplayName,
+                Key = key.Key,
+                DescOrNewToBegin = key.DescOrNewToBegin
             };
         }
-        protected TortaTec.AllowedOperations ToAllowedOperations(WcfService.AllowedOperations a)
+        protected TortaTec.AllowedOperations ToAllowedOperations(WcfService.AllowedOperations operations)
         {
             return new TortaTec.AllowedOperations
             {
-                CreateFile = ToRenamingRule(a.CreateFile),
-                CreateFolder = ToRenamingRule(a.CreateFolder),
-                EnumFiles = a.EnumFiles,
-                EnumFolders = a.EnumFolders,
-                Delete = a.Delete,
-                GetImage = a.GetImage,
-                Rename = ToRenamingRule(a.Rename),
-                SortKeys = a.SortKeys != null ? (from item in a.SortKeys select ToSortKey(item)).ToArray() : null,
-                UpdateStream = a.UpdateStream,
-                SupportedFormats = a.SupportedFormats
+                CreateFile = ToRenamingRule(operations.CreateFile),
+                CreateFolder = ToRenamingRule(operations.CreateFolder),
+                EnumFiles = operations.EnumFiles,
+                EnumFolders = operations.EnumFolders,
+                Delete = operations.Delete,
+                GetImage = operations.GetImage,
+                Rename = ToRenamingRule(operations.Rename),
+                SortKeys = operations.SortKeys != null ? (from key in operations.SortKeys select ToSortKey(key)).ToArray() : null,
+                UpdateStream = operations.UpdateStream,
+                SupportedFormats = operations.SupportedFormats
             };
         }
-        protected TortaTec.RenamingRule ToRenamingRule(WcfService.RenamingRule a)
+        protected TortaTec.RenamingRule ToRenamingRule(WcfService.RenamingRule rule)
         {
-            if (a == null)
+            if (rule == null)
                 return null;
             return new TortaTec.RenamingRule()
             {
-                Name = a.Name,
-                InvalidChars = a.InvalidChars,
-                MaxLength = a.MaxLength,
-                OnlyOnce = a.OnlyOnce
+                Name = rule.Name,
+                InvalidChars = rule.InvalidChars,
+                MaxLength = rule.MaxLength,
+                OnlyOnce = rule.OnlyOnce
             };
         }
-        protected TortaTec.ImageInfo ToImageInfo(WcfService.ImageInfo a)
+        protected TortaTec.ImageInfo ToImageInfo(WcfService.ImageInfo info)
         {
             return new TortaTec.ImageInfo()
             {
-                Width = a.Width,
-                Height = a.Height,
-                Type = (ImageType)a.Type
+                Width = info.Width,
+                Height = info.Height,
+                Type = (ImageType)info.Type
             };
         }
-        protected TortaTec.Icon ToIcon(WcfService.Icon a)
+        protected TortaTec.Icon ToIcon(WcfService.Icon icon)
         {
             return new TortaTec.Icon()
             {
-                Id = a.Id,                
-                Tooltip = a.Tooltip
+                Id = icon.Id,                
+                Tooltip = icon.Tooltip
             };
         }
-        protected TortaTec.Item ToItem(WcfService.Item a)
+        protected TortaTec.Item ToItem(WcfService.Item item)
         {
             return new TortaTec.Item
             {
-                Id = a.Id,
-                Index = a.Index != null ? (int)a.Index : -1,
-                DisplayName = a.DisplayName,
-                PageUrl = a.PageUrl,
-                Type = (ItemType)a.Type,
-                FileType = (FileType)a.FileType,
-                Version = a.Version,
-                Size = a.Size,
-                CreateTime = a.CreateTime != null ? (DateTime)a.CreateTime : DateTime.MinValue,
-                ModifyTime = a.ModifyTime != null ? (DateTime)a.ModifyTime : DateTime.MinValue,
-                AllowedOperations = a.AllowedOperations != null ? ToAllowedOperations(a.AllowedOperations) : null,
-                CustomOperations = a.CustomOperations != null ? (from op in a.CustomOperations select new TortaTec.CustomOperations
+                Id = item.Id,
+                Index = item.Index != null ? (int)item.Index : -1,
+                DisplayName = item.DisplayName,
+                PageUrl = item.PageUrl,
+                Type = (ItemType)item.Type,
+                FileType = (FileType)item.FileType,
+                Version = item.Version,
+                Size = item.Size,
+                CreateTime = item.CreateTime ?? DateTime.MinValue,
+                ModifyTime = item.ModifyTime ?? DateTime.MinValue,
+                AllowedOperations = item.AllowedOperations != null ? ToAllowedOperations(item.AllowedOperations) : null,
+                CustomOperations = item.CustomOperations != null ? (from op in item.CustomOperations select new TortaTec.CustomOperations
                 {
                     DisplayName = op.DisplayName,
                     OpenUrl = op.OpenUrl != null ? new TortaTec.OpenUrl() { Url = op.OpenUrl.Url, Width = op.OpenUrl.Width, Height = op.OpenUrl.Height } : null,
                     Name = op.Name
                 }).ToArray() : null,
-                ImageInfo = a.ImageInfo != null ? ToImageInfo(a.ImageInfo) : null,
-                Icons = a.Icons != null ? (from icon in a.Icons select ToIcon(icon)).ToArray() : null,
-                Sorting = a.Sorting != null ? ToSortKey(a.Sorting) : null
+                ImageInfo = item.ImageInfo != null ? ToImageInfo(item.ImageInfo) : null,
+                Icons = item.Icons != null ? (from icon in item.Icons select ToIcon(icon)).ToArray() : null,
+                Sorting = item.Sorting != null ? ToSortKey(item.Sorting) : null
             };
         }
         /// <summary>
@@ -290,31 +290,31 @@ namespace TortaTec
         /// Error in the Response instead of looping. Error and warning codes are cast directly, so
         /// the two ErrorCode enums must keep the same numeric values.
         /// </summary>
-        protected TortaTec.Response ToResponse(WcfService.Response a, bool throwTryItAgaing = true)
+        protected TortaTec.Response ToResponse(WcfService.Response response, bool throwTryItAgain = true)
         {
-            if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+            if (throwTryItAgain && response.Error != null && response.Error.Code == WcfService.ErrorCode.TryItAgain)
                 throw new TryItAgainException();
             return new TortaTec.Response()
             {
-                Timestamp = a.Timestamp,
-                Error = a.Error != null ? new Error() { Code = (TortaTec.ErrorCode)a.Error.Code, Message = a.Error.Message } : null,
-                Warning = a.Warning != null ? new Error() { Code = (TortaTec.ErrorCode)a.Warning.Code, Message = a.Warning.Message } : null,
-                OpenUrl = a.OpenUrl != null ? new OpenUrl() { Url = a.OpenUrl.Url, Width = a.OpenUrl.Width, Height = a.OpenUrl.Height } : null,
-                Result = a.Result
+                Timestamp = response.Timestamp,
+                Error = response.Error != null ? new Error() { Code = (TortaTec.ErrorCode)response.Error.Code, Message = response.Error.Message } : null,
+                Warning = response.Warning != null ? new Error() { Code = (TortaTec.ErrorCode)response.Warning.Code, Message = response.Warning.Message } : null,
+                OpenUrl = response.OpenUrl != null ? new OpenUrl() { Url = response.OpenUrl.Url, Width = response.OpenUrl.Width, Height = response.OpenUrl.Height } : null,
+                Result = response.Result
             };
         }
 
-        protected TortaTec.Response ToResponse(ResponseOfbase64Binary a, bool throwTryItAgaing = true)
+        protected TortaTec.Response ToResponse(ResponseOfbase64Binary response, bool throwTryItAgain = true)
         {
-            if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+            if (throwTryItAgain && response.Error != null && response.Error.Code == WcfService.ErrorCode.TryItAgain)
                 throw new TryItAgainException();
             return new TortaTec.Response()
             {
-                Timestamp = a.Timestamp,
-                Error = a.Error != null ? new Error() { Code = (TortaTec.ErrorCode)a.Error.Code, Message = a.Error.Message } : null,
-                Warning = a.Warning != null ? new Error() { Code = (TortaTec.ErrorCode)a.Warning.Code, Message = a.Warning.Message } : null,
-                OpenUrl = a.OpenUrl != null ? new OpenUrl() { Url = a.OpenUrl.Url, Width = a.OpenUrl.Width, Height = a.OpenUrl.Height } : null,
-                Result = a.Result
+                Timestamp = response.Timestamp,
+                Error = response.Error != null ? new Error() { Code = (TortaTec.ErrorCode)response.Error.Code, Message = response.Error.Message } : null,
+                Warning = response.Warning != null ? new Error() { Code = (TortaTec.ErrorCode)response.Warning.Code, Message = response.Warning.Message } : null,
+                OpenUrl = response.OpenUrl != null ? new OpenUrl() { Url = response.OpenUrl.Url, Width = response.OpenUrl.Width, Height = response.OpenUrl.Height } : null,
+                Result = response.Result
             };
         }
 
@@ -322,47 +322,47 @@ namespace TortaTec
         /// Same conversion as the other overloads, but the single item is also mapped to a COM
         /// Item. A null result stays null.
         /// </summary>
-        protected TortaTec.Response ToResponse(ResponseOfItem3lbZ_Slvs a, bool throwTryItAgaing = true)
+        protected TortaTec.Response ToResponse(ResponseOfItem3lbZ_Slvs response, bool throwTryItAgain = true)
         {
-            if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+            if (throwTryItAgain && response.Error != null && response.Error.Code == WcfService.ErrorCode.TryItAgain)
                 throw new TryItAgainException();
             return new TortaTec.Response()
             {
-                Timestamp = a.Timestamp,
-                Error = a.Error != null ? new Error() { Code = (TortaTec.ErrorCode)a.Error.Code, Message = a.Error.Message } : null,
-                Warning = a.Warning != null ? new Error() { Code = (TortaTec.ErrorCode)a.Warning.Code, Message = a.Warning.Message } : null,
-                OpenUrl = a.OpenUrl != null ? new OpenUrl() { Url = a.OpenUrl.Url, Width = a.OpenUrl.Width, Height = a.OpenUrl.Height } : null,
-                Result = a.Result != null ? ToItem(a.Result) : null
+                Timestamp = response.Timestamp,
+                Error = response.Error != null ? new Error() { Code = (TortaTec.ErrorCode)response.Error.Code, Message = response.Error.Message } : null,
+                Warning = response.Warning != null ? new Error() { Code = (TortaTec.ErrorCode)response.Warning.Code, Message = response.Warning.Message } : null,
+                OpenUrl = response.OpenUrl != null ? new OpenUrl() { Url = response.OpenUrl.Url, Width = response.OpenUrl.Width, Height = response.OpenUrl.Height } : null,
+                Result = response.Result != null ? ToItem(response.Result) : null
             };
         }
         /// <summary>
         /// The item array is mapped element by element. A null array stays null, while an empty
         /// array yields an empty array.
         /// </summary>
-        protected TortaTec.Response ToResponse(ResponseOfArrayOfItem3lbZ_Slvs a, bool throwTryItAgaing = true)
+        protected TortaTec.Response ToResponse(ResponseOfArrayOfItem3lbZ_Slvs response, bool throwTryItAgain = true)
         {
-            if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+            if (throwTryItAgain && response.Error != null && response.Error.Code == WcfService.ErrorCode.TryItAgain)
                 throw new TryItAgainException();
             return new TortaTec.Response()
             {
-                Timestamp = a.Timestamp,
-                Error = a.Error != null ? new Error() { Code = (TortaTec.ErrorCode)a.Error.Code, Message = a.Error.Message } : null,
-                Warning = a.Warning != null ? new Error() { Code = (TortaTec.ErrorCode)a.Warning.Code, Message = a.Warning.Message } : null,
-                OpenUrl = a.OpenUrl != null ? new OpenUrl() { Url = a.OpenUrl.Url, Width = a.OpenUrl.Width, Height = a.OpenUrl.Height } : null,
-                Result = a.Result != null ? (from item in a.Result select ToItem(item)).ToArray() : null
+                Timestamp = response.Timestamp,
+                Error = response.Error != null ? new Error() { Code = (TortaTec.ErrorCode)response.Error.Code, Message = response.Error.Message } : null,
+                Warning = response.Warning != null ? new Error() { Code = (TortaTec.ErrorCode)response.Warning.Code, Message = response.Warning.Message } : null,
+                OpenUrl = response.OpenUrl != null ? new OpenUrl() { Url = response.OpenUrl.Url, Width = response.OpenUrl.Width, Height = response.OpenUrl.Height } : null,
+                Result = response.Result != null ? (from item in response.Result select ToItem(item)).ToArray() : null
             };
         }
-        protected TortaTec.Response ToResponse(ResponseOfstring a, bool throwTryItAgaing = true)
+        protected TortaTec.Response ToResponse(ResponseOfstring response, bool throwTryItAgain = true)
         {
-            if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+            if (throwTryItAgain && response.Error != null && response.Error.Code == WcfService.ErrorCode.TryItAgain)
                 throw new TryItAgainException();
             return new TortaTec.Response()
             {
-                Timestamp = a.Timestamp,
-                Error = a.Error != null ? new Error() { Code = (TortaTec.ErrorCode)a.Error.Code, Message = a.Error.Message } : null,
-                Warning = a.Warning != null ? new Error() { Code = (TortaTec.ErrorCode)a.Warning.Code, Message = a.Warning.Message } : null,
-                OpenUrl = a.OpenUrl != null ? new OpenUrl() { Url = a.OpenUrl.Url, Width = a.OpenUrl.Width, Height = a.OpenUrl.Height } : null,
-                Result = a.Result
+                Timestamp = response.Timestamp,
+                Error = response.Error != null ? new Error() { Code = (TortaTec.ErrorCode)response.Error.Code, Message = response.Error.Message } : null,
+                Warning = response.Warning != null ? new Error() { Code = (TortaTec.ErrorCode)response.Warning.Code, Message = response.Warning.Message } : null,
+                OpenUrl = response.OpenUrl != null ? new OpenUrl() { Url = response.OpenUrl.Url, Width = response.OpenUrl.Width, Height = response.OpenUrl.Height } : null,
+                Result = response.Result
             };
         }
         /// <summary>

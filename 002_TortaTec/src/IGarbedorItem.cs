@@ -46,7 +46,7 @@ namespace TortaTec
         /// <summary>
         /// Both values are maximum bounds for the returned image.
         /// </summary>
-        IGarbedorResponse GetImage(int maxWidth, int mexHeight);
+        IGarbedorResponse GetImage(int maxWidth, int maxHeight);
 
         IGarbedorExtendOperations[] ExtendOperations { get; }
 
