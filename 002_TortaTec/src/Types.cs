@@ -6,13 +6,13 @@ namespace TortaTec
     {
     }
 
+    /// <summary>
+    /// Values start at 1, so a zero ChangeType matches no named member.
+    /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.GuidAttribute("869F82B6-9862-4EAE-BF7C-382B3D32E99C")]
     public enum ChangeType
     {
-        /// <summary>
-        /// Values start at 1, so a zero ChangeType matches no named member.
-        /// </summary>
         Rename = 1,
         Delete = 2,
         UpdateFileStream = 3,
