@@ -110,7 +110,7 @@ namespace WcfServiceLibrary.ContractTypes {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="ArrayOfAccountDetail", Namespace="http://quaretix.com/insight/account/2013/07/v1")]
     [System.Xml.Serialization.XmlRootAttribute("ArrayOfAccountDetail", Namespace="http://quaretix.com/insight/account/2013/07/v1", IsNullable=true)]
-    public class ArrayOfAccountDetail1 {
+    public class ArrayOfAccountDetail {
         
         private AccountDetail[] accountDetailField;
         
