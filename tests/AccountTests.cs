@@ -14,11 +14,6 @@ namespace Tests
     [Collection("Servers")]
     public class AccountTests
     {
-        static string NewToken()
-        {
-            return "acctest-" + Guid.NewGuid().ToString("N");
-        }
-
         // Nothing outside the session shows whether it kept its service object, so the test reads
         // the private field.
         static object FacebookOf(WcfApiService session)
@@ -31,13 +26,13 @@ namespace Tests
         [Fact]
         public void SetAccessTokenSignsInAndRefreshAuthorizationResetsTheServicesOfThatAccountOnly()
         {
-            var token = NewToken();
+            var token = Servers.NewToken();
             var refreshing = new WcfApiService();
             var same = new WcfApiService();
             var other = new WcfApiService();
             Assert.True(refreshing.SetAccessToken(token).IsOK);
             Assert.True(same.SetAccessToken(token).IsOK);
-            Assert.True(other.SetAccessToken(NewToken()).IsOK);
+            Assert.True(other.SetAccessToken(Servers.NewToken()).IsOK);
 
             var kept = FacebookOf(same);
             var otherKept = FacebookOf(other);
@@ -55,11 +50,11 @@ namespace Tests
         public void SetAccessTokenWithAnotherTokenSwitchesTheSessionToItsAccount()
         {
             var session = new WcfApiService();
-            Assert.True(session.SetAccessToken(NewToken()).IsOK);
+            Assert.True(session.SetAccessToken(Servers.NewToken()).IsOK);
             session.RemoveFromCache(new[] { "fb" });
             var first = session.Enum(new[] { "fb" }).Result.Single().Id;
 
-            Assert.True(session.SetAccessToken(NewToken()).IsOK);
+            Assert.True(session.SetAccessToken(Servers.NewToken()).IsOK);
             session.RemoveFromCache(new[] { "fb" });
             var second = session.Enum(new[] { "fb" }).Result.Single().Id;
 
@@ -74,7 +69,7 @@ namespace Tests
 
             Assert.True(session.SetAccessToken("").IsOK);
 
-            Assert.True(session.SetAccessToken(NewToken()).IsOK);
+            Assert.True(session.SetAccessToken(Servers.NewToken()).IsOK);
             Assert.NotNull(FacebookOf(session));
         }
 

@@ -30,6 +30,14 @@ namespace Tests
             MiviriaServer.Server.Start();
         }
 
+        /// <summary>
+        /// A token that no other test uses, so it signs in to an account of its own.
+        /// </summary>
+        public static string NewToken()
+        {
+            return "test-" + Guid.NewGuid().ToString("N");
+        }
+
         public void Dispose()
         {
             foreach (var process in Process.GetProcesses())

@@ -105,14 +105,6 @@ namespace Tests
             }
         }
 
-        /// <summary>
-        /// A token that no other test uses, so it signs in to an account of its own.
-        /// </summary>
-        static string NewToken()
-        {
-            return "tortatec-" + Guid.NewGuid().ToString("N");
-        }
-
         TortaTec.ApiService SignIn(string token)
         {
             var api = Api();
@@ -227,7 +219,7 @@ namespace Tests
         [Fact]
         public void SetAccessTokenSignsInToTheAccountOfTheToken()
         {
-            var token = NewToken();
+            var token = Servers.NewToken();
             var account = Account(SignIn(token));
 
             Assert.Equal(account, Account(SignIn(token)));
@@ -237,7 +229,7 @@ namespace Tests
         [Fact]
         public void GetMapsEveryFieldOfTheServicesItem()
         {
-            var token = NewToken();
+            var token = Servers.NewToken();
             var api = SignIn(token);
             var tab = NewFolder(api, Account(api), "Tab");
             var album = NewFolder(api, tab, "Album");
@@ -254,7 +246,7 @@ namespace Tests
         [Fact]
         public void GetFileStreamAnswersAllBytesOfAFileOver16KB()
         {
-            var api = SignIn(NewToken());
+            var api = SignIn(Servers.NewToken());
             var album = NewFolder(api, NewFolder(api, Account(api), "Tab"), "Album");
             var big = jpeg.Concat(new byte[300000 - jpeg.Length]).ToArray();
             var photo = Add(album, Item(api.CreateFile(album, "big.jpg", big)).Id);
@@ -265,7 +257,7 @@ namespace Tests
         [Fact]
         public void EnumMapsEachItemWithItsIndexAndIcons()
         {
-            var token = NewToken();
+            var token = Servers.NewToken();
             var api = SignIn(token);
             var tab = NewFolder(api, Account(api), "Tab");
             NewFolder(api, tab, "One");
@@ -296,7 +288,7 @@ namespace Tests
         [Fact]
         public void ATryItAgainAnswerIsRepeatedOnce()
         {
-            var api = SignIn(NewToken());
+            var api = SignIn(Servers.NewToken());
             var account = Account(api);
 
             var server = typeof(MiviriaServer.Server).Assembly.GetType("MiviriaServer.Api");
@@ -320,7 +312,7 @@ namespace Tests
             Assert.Equal("Not found", notFound.Error.Message);
             Assert.Null(notFound.Result);
 
-            api.SetAccessToken(NewToken());
+            api.SetAccessToken(Servers.NewToken());
             var tab = NewFolder(api, Account(api), "Tab");
             var renamed = api.Rename(tab, "A#B");
             Assert.Null(renamed.Error);
@@ -347,7 +339,7 @@ namespace Tests
         [Fact]
         public void GetChangesMapsTheChangesSinceATime()
         {
-            var api = SignIn(NewToken());
+            var api = SignIn(Servers.NewToken());
             var account = Account(api);
             var tab = NewFolder(api, account, "Tab");
             var time = DateTime.Now.Ticks;
@@ -365,7 +357,7 @@ namespace Tests
         [Fact]
         public void CloseEndsTheSessionAndTheNextCallOpensANewOne()
         {
-            var api = SignIn(NewToken());
+            var api = SignIn(Servers.NewToken());
             var account = Account(api);
             api.Close();
 
